@@ -2,6 +2,7 @@ using DevExpress.XtraEditors;
 using FarsiLibrary.Utils;
 using NumberToWordsLib;
 using sabt.DAL;
+using sabt.Domain;
 using sabt.Helpers;
 using sabt.Properties;
 using System;
@@ -319,7 +320,7 @@ namespace sabt
                 log.WriteLine("Recieved Xml");
                 // The CustomerPan section is cut out of the received text before it is written, so
                 // the card number is not copied into the log as sent.
-                log.WriteLine(xml.Substring(0, xml.IndexOf("<CustomerPan>")) + xml.Substring(xml.IndexOf("</CustomerPan>") + 20));
+                log.WriteLine(xml.Substring(0, xml.IndexOf("<CustomerPan>")) + xml.Substring(xml.IndexOf("</CustomerPan>") + 14));
                 log.Close();
 
             }
@@ -722,8 +723,8 @@ namespace sabt
             txtRefNo.Text = globals.__uCode.PadRight(21, 'x');
             // The default issuance and inquiry fees come from the configuration and are shown with
             // thousands separators.
-            txtIssue.Text = sabt.Helpers.globals.Comma(sabt.Properties.GeneralConfigurations.ElectronicIssuanceFee);
-            txtInquiry.Text = sabt.Helpers.globals.Comma(sabt.Properties.GeneralConfigurations.InquiryFee);
+            txtIssue.Text = sabt.Helpers.globals.Comma(GeneralConfigurations.ElectronicIssuanceFee);
+            txtInquiry.Text = sabt.Helpers.globals.Comma(GeneralConfigurations.InquiryFee);
             ReadStates();
             ReadRegions();
             BindDocTypes();

@@ -10,6 +10,7 @@ using System.Reflection;
 using Microsoft.Reporting.WinForms;
 
 using FarsiLibrary.Utils;
+using sabt.Helpers;
 
 namespace sabt
 {
@@ -223,17 +224,17 @@ namespace sabt
                         // The viewer exposes no public setter for its default page setup, so its
                         // private m_pageSettings field is replaced by reflection. This gives
                         // landscape with zero margins. If the field is renamed, the loop just
-                        // finds no match and the defaults stay.
+                        // finds no match and the defaults stay. The settings are made only when
+                        // the field is found: reading Margins throws when no printer is installed.
                         Type type = reportViewer1.GetType();
                         FieldInfo[] fields = type.GetFields(BindingFlags.NonPublic | BindingFlags.Instance);
-                        PageSettings settings = new PageSettings();
-                        settings.Landscape = true;
-                        settings.Margins.Left = settings.Margins.Right = settings.Margins.Top = settings.Margins.Bottom = 0;
-
                         foreach (FieldInfo field in fields)
                         {
                             if (field.Name == "m_pageSettings")
                             {
+                                PageSettings settings = new PageSettings();
+                                settings.Landscape = true;
+                                settings.Margins.Left = settings.Margins.Right = settings.Margins.Top = settings.Margins.Bottom = 0;
                                 field.SetValue(reportViewer1, settings);
                             }
                         }
@@ -272,14 +273,13 @@ namespace sabt
 
                         Type type = reportViewer1.GetType();
                         FieldInfo[] fields = type.GetFields(BindingFlags.NonPublic | BindingFlags.Instance);
-                        PageSettings settings = new PageSettings();
-                        settings.Landscape = true;
-                        settings.Margins.Left = settings.Margins.Right = settings.Margins.Top = settings.Margins.Bottom = 0;
-
                         foreach (FieldInfo field in fields)
                         {
                             if (field.Name == "m_pageSettings")
                             {
+                                PageSettings settings = new PageSettings();
+                                settings.Landscape = true;
+                                settings.Margins.Left = settings.Margins.Right = settings.Margins.Top = settings.Margins.Bottom = 0;
                                 field.SetValue(reportViewer1, settings);
                             }
                         }
@@ -391,10 +391,9 @@ namespace sabt
             if (kind == 1 || kind == 2 || kind == 8 || kind == 9 || kind == 10 || kind == 11)
             {
                 QStr = "UPDATE tblTransaction SET iTrPrinted=iTrPrinted+1 WHERE iTrID=?";
-                // This uses DAL.baseDAL.AccessConnectionString, not the per-year ConnectionString,
-                // so the count is written through that connection even when the form was opened
-                // for another year.
-                using (OleDbConnection cn = new OleDbConnection(DAL.baseDAL.AccessConnectionString))
+                // The count is written to the file of the year the form was opened for, where the
+                // printed row is.
+                using (OleDbConnection cn = new OleDbConnection(ConnectionString))
                 {
                     cn.Open();
                     // A failed update is swallowed, so printing goes on and the counter simply

@@ -4,12 +4,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.OleDb;
+using sabt.Helpers;
 
 namespace sabt
 {
     public class frmSyncData  : Form
     {
-        protected const string _sqlConnection = "Data Source=192.168.1.32;Initial Catalog=ROP;Persist Security Info=True;User ID=sa; Password=<password>;";
+        protected readonly string _sqlConnection = sabt.Properties.Settings.Default.SqlConnection;
         protected string QStr = "";
         private TextBox txtLog;
         private DevExpress.XtraEditors.SimpleButton btnDo;

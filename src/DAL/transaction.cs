@@ -58,7 +58,7 @@ namespace sabt.DAL
                                             string invNo, string regPay, string comission, string tax,
                                             string otherIncomes, string inquiry, string remaining, string changing,
                                             string electronicIssuance, string total, string termID, string serialNo,
-                                            string batchNo, string pan, string date, string pdate, byte kind,
+                                            string batchNo, string pan, string date, string pdate, short kind,
                                             long docCount, long fromDoc, long toDoc, string inquiryDocNo, byte state, short zone, byte printed)
         {
             using (OleDbConnection cn = new OleDbConnection(AccessConnectionString))
@@ -199,27 +199,27 @@ namespace sabt.DAL
                             , dr["sTrSalerCode"].ToString()
                             , dr["sTrBuyerName"].ToString()
                             , dr["sTrBuyerCode"].ToString()
-                            , (long)dr["iTrDocNo"]
-                            , (long)dr["iTrDocPrice"]
-                            , (int)dr["iTrDocType"]
+                            , Convert.ToInt64(dr["iTrDocNo"])
+                            , Convert.ToInt64(dr["iTrDocPrice"])
+                            , Convert.ToInt32(dr["iTrDocType"])
                             , dr["sTrDocType"].ToString()
                             , dr["sTrRefNo"].ToString()
                             , dr["sTrInvNo"].ToString()
-                            , (long)dr["iTrRegPay"]
-                            , (long)dr["iTrComission"]
-                            , (long)dr["iTrTax"]
-                            , (long)dr["iTrOtherIncomes"]                            
-                            , (long)dr["iTrTotalPrice"]
-                            , (long)dr["iTrTermID"]
-                            , (long)dr["iTrSerialNo"]
-                            , (int)dr["iTrBatchNo"]
+                            , Convert.ToInt64(dr["iTrRegPay"])
+                            , Convert.ToInt64(dr["iTrComission"])
+                            , Convert.ToInt64(dr["iTrTax"])
+                            , Convert.ToInt64(dr["iTrOtherIncomes"])                            
+                            , Convert.ToInt64(dr["iTrTotalPrice"])
+                            , Convert.ToInt64(dr["iTrTermID"])
+                            , Convert.ToInt64(dr["iTrSerialNo"])
+                            , Convert.ToInt32(dr["iTrBatchNo"])
                             , dr["sTrPan"].ToString()
                             , dr["sTrDate"].ToString()
                             , dr["sTrPDate"].ToString()
                             , (byte)dr["iTrType"]
-                            , (long)dr["iTrDocCount"]
-                            , (long)dr["iTrFromDoc"]
-                            , (long)dr["iTrToDoc"]));
+                            , Convert.ToInt64(dr["iTrDocCount"])
+                            , Convert.ToInt64(dr["iTrFromDoc"])
+                            , Convert.ToInt64(dr["iTrToDoc"])));
                     }
                 }
                 catch (Exception ex)
