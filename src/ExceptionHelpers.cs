@@ -23,7 +23,7 @@ namespace sabt
             string folderPath = @"Sabt_Log";
             // One file per day: the name changes with the date, so each day's errors go to a new
             // file.
-            string filePath = string.Format(@"{0}\Sabt_{1}.txt", folderPath, DateTimeHelper.ToShamsiYear8Digit(DateTime.Now));
+            string filePath = Path.Combine(folderPath, string.Format(@"Sabt_{0}.txt", DateTimeHelper.ToShamsiYear8Digit(DateTime.Now)));
             string now = DateTimeHelper.ToShamsi_FullForFiles(DateTime.Now);
             
             if (!Directory.Exists(folderPath)) Directory.CreateDirectory(folderPath);

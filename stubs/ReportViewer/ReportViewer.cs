@@ -63,7 +63,7 @@ namespace Microsoft.Reporting.WinForms
             List<object> rows = source == null ? new List<object>() : ((IEnumerable)source.Value).Cast<object>().ToList();
             object first = rows.FirstOrDefault();
             List<string> lines = new List<string>();
-            foreach (XmlNode item in Nodes(doc, "Body").First().ChildNodes.Cast<XmlNode>().Where(n => n.LocalName == "ReportItems").SelectMany(n => n.ChildNodes.Cast<XmlNode>()))
+            foreach (XmlNode item in doc.SelectNodes("//*[local-name()='Body']/*[local-name()='ReportItems']/*"))
             {
                 if (item.LocalName != "Tablix")
                     lines.AddRange(Nodes(item, "Paragraph").Select(p => Eval(p, first)));
