@@ -132,7 +132,7 @@ namespace sabt
             this.tcnt.Location = new System.Drawing.Point(12, 12);
             this.tcnt.Name = "tcnt";
             this.tcnt.SelectedIndex = 0;
-            this.tcnt.Size = new System.Drawing.Size(700, 330);
+            this.tcnt.Size = new System.Drawing.Size(720, 330);
             this.tcnt.TabIndex = 0;
             this.tcnt.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(this.tcnt_SelectedPageChanged);
             // 
@@ -260,7 +260,7 @@ namespace sabt
             this.txtSalerName.EnterMoveNextControl = true;
             this.txtSalerName.Location = new System.Drawing.Point(380, 18);
             this.txtSalerName.Name = "txtSalerName";
-            this.txtSalerName.Size = new System.Drawing.Size(180, 22);
+            this.txtSalerName.Size = new System.Drawing.Size(170, 22);
             this.txtSalerName.TabIndex = 0;
             this.txtSalerName.Enter += new System.EventHandler(this.txtSalerName_Enter);
             // 
@@ -268,7 +268,7 @@ namespace sabt
             // 
             this.label1.AutoSize = true;
             this.label1.ForeColor = System.Drawing.Color.Navy;
-            this.label1.Location = new System.Drawing.Point(566, 21);
+            this.label1.Location = new System.Drawing.Point(556, 21);
             this.label1.Name = "label1";
             this.label1.Text = "نام فروشنده :";
             // 
@@ -279,7 +279,7 @@ namespace sabt
             this.txtSalerCode.Name = "txtSalerCode";
             this.txtSalerCode.Properties.Mask.EditMask = "\\d+";
             this.txtSalerCode.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtSalerCode.Size = new System.Drawing.Size(180, 22);
+            this.txtSalerCode.Size = new System.Drawing.Size(170, 22);
             this.txtSalerCode.TabIndex = 1;
             this.txtSalerCode.Enter += new System.EventHandler(this.txtSalerCode_Enter);
             // 
@@ -287,7 +287,7 @@ namespace sabt
             // 
             this.label2.AutoSize = true;
             this.label2.ForeColor = System.Drawing.Color.Navy;
-            this.label2.Location = new System.Drawing.Point(566, 55);
+            this.label2.Location = new System.Drawing.Point(556, 55);
             this.label2.Name = "label2";
             this.label2.Text = "کد ملی فروشنده :";
             // 
@@ -296,7 +296,7 @@ namespace sabt
             this.txtBuyerName.EnterMoveNextControl = true;
             this.txtBuyerName.Location = new System.Drawing.Point(380, 86);
             this.txtBuyerName.Name = "txtBuyerName";
-            this.txtBuyerName.Size = new System.Drawing.Size(180, 22);
+            this.txtBuyerName.Size = new System.Drawing.Size(170, 22);
             this.txtBuyerName.TabIndex = 2;
             this.txtBuyerName.Enter += new System.EventHandler(this.txtBuyerName_Enter);
             // 
@@ -304,7 +304,7 @@ namespace sabt
             // 
             this.label3.AutoSize = true;
             this.label3.ForeColor = System.Drawing.Color.Navy;
-            this.label3.Location = new System.Drawing.Point(566, 89);
+            this.label3.Location = new System.Drawing.Point(556, 89);
             this.label3.Name = "label3";
             this.label3.Text = "نام خریدار :";
             // 
@@ -315,7 +315,7 @@ namespace sabt
             this.txtBuyerCode.Name = "txtBuyerCode";
             this.txtBuyerCode.Properties.Mask.EditMask = "\\d+";
             this.txtBuyerCode.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtBuyerCode.Size = new System.Drawing.Size(180, 22);
+            this.txtBuyerCode.Size = new System.Drawing.Size(170, 22);
             this.txtBuyerCode.TabIndex = 3;
             this.txtBuyerCode.Enter += new System.EventHandler(this.txtBuyerCode_Enter);
             // 
@@ -323,7 +323,7 @@ namespace sabt
             // 
             this.label4.AutoSize = true;
             this.label4.ForeColor = System.Drawing.Color.Navy;
-            this.label4.Location = new System.Drawing.Point(566, 123);
+            this.label4.Location = new System.Drawing.Point(556, 123);
             this.label4.Name = "label4";
             this.label4.Text = "کد ملی خریدار :";
             // 
@@ -332,7 +332,7 @@ namespace sabt
             this.cmbDocType1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbDocType1.Location = new System.Drawing.Point(380, 153);
             this.cmbDocType1.Name = "cmbDocType1";
-            this.cmbDocType1.Size = new System.Drawing.Size(180, 24);
+            this.cmbDocType1.Size = new System.Drawing.Size(170, 24);
             this.cmbDocType1.TabIndex = 4;
             this.cmbDocType1.SelectedIndexChanged += new System.EventHandler(this.cmbDocType1_SelectedIndexChanged);
             // 
@@ -340,7 +340,7 @@ namespace sabt
             // 
             this.label5.AutoSize = true;
             this.label5.ForeColor = System.Drawing.Color.Navy;
-            this.label5.Location = new System.Drawing.Point(566, 157);
+            this.label5.Location = new System.Drawing.Point(556, 157);
             this.label5.Name = "label5";
             this.label5.Text = "نوع سند :";
             // 
@@ -349,7 +349,7 @@ namespace sabt
             this.cmbDocType2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbDocType2.Location = new System.Drawing.Point(380, 187);
             this.cmbDocType2.Name = "cmbDocType2";
-            this.cmbDocType2.Size = new System.Drawing.Size(180, 24);
+            this.cmbDocType2.Size = new System.Drawing.Size(170, 24);
             this.cmbDocType2.TabIndex = 5;
             this.cmbDocType2.SelectedIndexChanged += new System.EventHandler(this.cmbDocType2_SelectedIndexChanged);
             // 
@@ -357,7 +357,7 @@ namespace sabt
             // 
             this.label6.AutoSize = true;
             this.label6.ForeColor = System.Drawing.Color.Navy;
-            this.label6.Location = new System.Drawing.Point(566, 191);
+            this.label6.Location = new System.Drawing.Point(556, 191);
             this.label6.Name = "label6";
             this.label6.Text = "عنوان سند :";
             // 
@@ -368,7 +368,7 @@ namespace sabt
             this.txtDocNo.Name = "txtDocNo";
             this.txtDocNo.Properties.Mask.EditMask = "\\d+";
             this.txtDocNo.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtDocNo.Size = new System.Drawing.Size(180, 22);
+            this.txtDocNo.Size = new System.Drawing.Size(170, 22);
             this.txtDocNo.TabIndex = 6;
             this.txtDocNo.Enter += new System.EventHandler(this.txtDocNo_Enter);
             // 
@@ -376,7 +376,7 @@ namespace sabt
             // 
             this.label7.AutoSize = true;
             this.label7.ForeColor = System.Drawing.Color.Navy;
-            this.label7.Location = new System.Drawing.Point(566, 225);
+            this.label7.Location = new System.Drawing.Point(556, 225);
             this.label7.Name = "label7";
             this.label7.Text = "شماره سند :";
             // 
@@ -387,7 +387,7 @@ namespace sabt
             this.txtDocPrice.Name = "txtDocPrice";
             this.txtDocPrice.Properties.Mask.EditMask = "\\d+";
             this.txtDocPrice.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtDocPrice.Size = new System.Drawing.Size(180, 22);
+            this.txtDocPrice.Size = new System.Drawing.Size(170, 22);
             this.txtDocPrice.TabIndex = 7;
             this.txtDocPrice.Text = "0";
             this.txtDocPrice.Enter += new System.EventHandler(this.txtDocPrice_Enter);
@@ -396,18 +396,18 @@ namespace sabt
             // 
             this.label8.AutoSize = true;
             this.label8.ForeColor = System.Drawing.Color.Navy;
-            this.label8.Location = new System.Drawing.Point(566, 259);
+            this.label8.Location = new System.Drawing.Point(556, 259);
             this.label8.Name = "label8";
             this.label8.Text = "مبلغ سند :";
             // 
             // txtRegPay
             // 
             this.txtRegPay.EnterMoveNextControl = true;
-            this.txtRegPay.Location = new System.Drawing.Point(40, 18);
+            this.txtRegPay.Location = new System.Drawing.Point(30, 18);
             this.txtRegPay.Name = "txtRegPay";
             this.txtRegPay.Properties.Mask.EditMask = "[\\d,]+";
             this.txtRegPay.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtRegPay.Size = new System.Drawing.Size(180, 22);
+            this.txtRegPay.Size = new System.Drawing.Size(170, 22);
             this.txtRegPay.TabIndex = 8;
             this.txtRegPay.Text = "0";
             this.txtRegPay.EditValueChanged += new System.EventHandler(this.txtAmount_EditValueChanged);
@@ -417,18 +417,18 @@ namespace sabt
             // 
             this.label9.AutoSize = true;
             this.label9.ForeColor = System.Drawing.Color.Navy;
-            this.label9.Location = new System.Drawing.Point(226, 21);
+            this.label9.Location = new System.Drawing.Point(206, 21);
             this.label9.Name = "label9";
             this.label9.Text = "حق الثبت :";
             // 
             // txtTax
             // 
             this.txtTax.EnterMoveNextControl = true;
-            this.txtTax.Location = new System.Drawing.Point(40, 52);
+            this.txtTax.Location = new System.Drawing.Point(30, 52);
             this.txtTax.Name = "txtTax";
             this.txtTax.Properties.Mask.EditMask = "[\\d,]+";
             this.txtTax.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtTax.Size = new System.Drawing.Size(180, 22);
+            this.txtTax.Size = new System.Drawing.Size(170, 22);
             this.txtTax.TabIndex = 9;
             this.txtTax.Text = "0";
             this.txtTax.EditValueChanged += new System.EventHandler(this.txtAmount_EditValueChanged);
@@ -438,18 +438,18 @@ namespace sabt
             // 
             this.label10.AutoSize = true;
             this.label10.ForeColor = System.Drawing.Color.Navy;
-            this.label10.Location = new System.Drawing.Point(226, 55);
+            this.label10.Location = new System.Drawing.Point(206, 55);
             this.label10.Name = "label10";
             this.label10.Text = "مالیات :";
             // 
             // txtCommision
             // 
             this.txtCommision.EnterMoveNextControl = true;
-            this.txtCommision.Location = new System.Drawing.Point(40, 86);
+            this.txtCommision.Location = new System.Drawing.Point(30, 86);
             this.txtCommision.Name = "txtCommision";
             this.txtCommision.Properties.Mask.EditMask = "[\\d,]+";
             this.txtCommision.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtCommision.Size = new System.Drawing.Size(180, 22);
+            this.txtCommision.Size = new System.Drawing.Size(170, 22);
             this.txtCommision.TabIndex = 10;
             this.txtCommision.Text = "0";
             this.txtCommision.EditValueChanged += new System.EventHandler(this.txtCommision_EditValueChanged);
@@ -459,16 +459,16 @@ namespace sabt
             // 
             this.label11.AutoSize = true;
             this.label11.ForeColor = System.Drawing.Color.Navy;
-            this.label11.Location = new System.Drawing.Point(226, 89);
+            this.label11.Location = new System.Drawing.Point(206, 89);
             this.label11.Name = "label11";
             this.label11.Text = "حق التحریر :";
             // 
             // txtAddedValueTax
             // 
-            this.txtAddedValueTax.Location = new System.Drawing.Point(40, 120);
+            this.txtAddedValueTax.Location = new System.Drawing.Point(30, 120);
             this.txtAddedValueTax.Name = "txtAddedValueTax";
             this.txtAddedValueTax.ReadOnly = true;
-            this.txtAddedValueTax.Size = new System.Drawing.Size(180, 22);
+            this.txtAddedValueTax.Size = new System.Drawing.Size(170, 22);
             this.txtAddedValueTax.TabIndex = 11;
             this.txtAddedValueTax.Text = "0";
             this.txtAddedValueTax.EditValueChanged += new System.EventHandler(this.txtOtherIncomes_EditValueChanged);
@@ -477,18 +477,18 @@ namespace sabt
             // 
             this.label12.AutoSize = true;
             this.label12.ForeColor = System.Drawing.Color.Navy;
-            this.label12.Location = new System.Drawing.Point(226, 123);
+            this.label12.Location = new System.Drawing.Point(206, 123);
             this.label12.Name = "label12";
             this.label12.Text = "مالیات بر ارزش افزوده :";
             // 
             // txtIssue
             // 
             this.txtIssue.EnterMoveNextControl = true;
-            this.txtIssue.Location = new System.Drawing.Point(40, 154);
+            this.txtIssue.Location = new System.Drawing.Point(30, 154);
             this.txtIssue.Name = "txtIssue";
             this.txtIssue.Properties.Mask.EditMask = "[\\d,]+";
             this.txtIssue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtIssue.Size = new System.Drawing.Size(180, 22);
+            this.txtIssue.Size = new System.Drawing.Size(170, 22);
             this.txtIssue.TabIndex = 12;
             this.txtIssue.Text = "0";
             this.txtIssue.EditValueChanged += new System.EventHandler(this.txtOtherIncomes_EditValueChanged);
@@ -498,16 +498,16 @@ namespace sabt
             // 
             this.label13.AutoSize = true;
             this.label13.ForeColor = System.Drawing.Color.Navy;
-            this.label13.Location = new System.Drawing.Point(226, 157);
+            this.label13.Location = new System.Drawing.Point(206, 157);
             this.label13.Name = "label13";
             this.label13.Text = "هزینه صدور الکترونیک :";
             // 
             // txtTotal
             // 
-            this.txtTotal.Location = new System.Drawing.Point(40, 188);
+            this.txtTotal.Location = new System.Drawing.Point(30, 188);
             this.txtTotal.Name = "txtTotal";
             this.txtTotal.ReadOnly = true;
-            this.txtTotal.Size = new System.Drawing.Size(180, 22);
+            this.txtTotal.Size = new System.Drawing.Size(170, 22);
             this.txtTotal.TabIndex = 13;
             this.txtTotal.Text = "0";
             // 
@@ -515,7 +515,7 @@ namespace sabt
             // 
             this.label14.AutoSize = true;
             this.label14.ForeColor = System.Drawing.Color.Navy;
-            this.label14.Location = new System.Drawing.Point(226, 191);
+            this.label14.Location = new System.Drawing.Point(206, 191);
             this.label14.Name = "label14";
             this.label14.Text = "جمع کل :";
             // 
@@ -524,7 +524,7 @@ namespace sabt
             this.cmbServiceType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbServiceType.Location = new System.Drawing.Point(380, 17);
             this.cmbServiceType.Name = "cmbServiceType";
-            this.cmbServiceType.Size = new System.Drawing.Size(180, 24);
+            this.cmbServiceType.Size = new System.Drawing.Size(170, 24);
             this.cmbServiceType.TabIndex = 0;
             this.cmbServiceType.SelectedIndexChanged += new System.EventHandler(this.cmbServiceType_SelectedIndexChanged);
             // 
@@ -532,7 +532,7 @@ namespace sabt
             // 
             this.label15.AutoSize = true;
             this.label15.ForeColor = System.Drawing.Color.Navy;
-            this.label15.Location = new System.Drawing.Point(566, 21);
+            this.label15.Location = new System.Drawing.Point(556, 21);
             this.label15.Name = "label15";
             this.label15.Text = "نوع خدمت :";
             // 
@@ -543,7 +543,7 @@ namespace sabt
             this.txtSrvCount.Name = "txtSrvCount";
             this.txtSrvCount.Properties.Mask.EditMask = "\\d+";
             this.txtSrvCount.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtSrvCount.Size = new System.Drawing.Size(180, 22);
+            this.txtSrvCount.Size = new System.Drawing.Size(170, 22);
             this.txtSrvCount.TabIndex = 1;
             this.txtSrvCount.Text = "0";
             this.txtSrvCount.EditValueChanged += new System.EventHandler(this.txtSrvCount_EditValueChanged);
@@ -553,7 +553,7 @@ namespace sabt
             // 
             this.label16.AutoSize = true;
             this.label16.ForeColor = System.Drawing.Color.Navy;
-            this.label16.Location = new System.Drawing.Point(566, 55);
+            this.label16.Location = new System.Drawing.Point(556, 55);
             this.label16.Name = "label16";
             this.label16.Text = "تعداد :";
             // 
@@ -565,7 +565,7 @@ namespace sabt
             this.txtFromDoc.Name = "txtFromDoc";
             this.txtFromDoc.Properties.Mask.EditMask = "\\d+";
             this.txtFromDoc.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtFromDoc.Size = new System.Drawing.Size(180, 22);
+            this.txtFromDoc.Size = new System.Drawing.Size(170, 22);
             this.txtFromDoc.TabIndex = 2;
             this.txtFromDoc.Text = "0";
             this.txtFromDoc.Enter += new System.EventHandler(this.txtFromDoc_Enter);
@@ -574,7 +574,7 @@ namespace sabt
             // 
             this.label17.AutoSize = true;
             this.label17.ForeColor = System.Drawing.Color.Navy;
-            this.label17.Location = new System.Drawing.Point(566, 89);
+            this.label17.Location = new System.Drawing.Point(556, 89);
             this.label17.Name = "label17";
             this.label17.Text = "از شماره شاهد امضاء :";
             // 
@@ -586,7 +586,7 @@ namespace sabt
             this.txtToDoc.Name = "txtToDoc";
             this.txtToDoc.Properties.Mask.EditMask = "\\d+";
             this.txtToDoc.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtToDoc.Size = new System.Drawing.Size(180, 22);
+            this.txtToDoc.Size = new System.Drawing.Size(170, 22);
             this.txtToDoc.TabIndex = 3;
             this.txtToDoc.Text = "0";
             this.txtToDoc.Enter += new System.EventHandler(this.txtToDoc_Enter);
@@ -595,18 +595,18 @@ namespace sabt
             // 
             this.label18.AutoSize = true;
             this.label18.ForeColor = System.Drawing.Color.Navy;
-            this.label18.Location = new System.Drawing.Point(566, 123);
+            this.label18.Location = new System.Drawing.Point(556, 123);
             this.label18.Name = "label18";
             this.label18.Text = "تا شماره شاهد امضاء :";
             // 
             // txtSrvCommission
             // 
             this.txtSrvCommission.EnterMoveNextControl = true;
-            this.txtSrvCommission.Location = new System.Drawing.Point(40, 18);
+            this.txtSrvCommission.Location = new System.Drawing.Point(30, 18);
             this.txtSrvCommission.Name = "txtSrvCommission";
             this.txtSrvCommission.Properties.Mask.EditMask = "[\\d,]+";
             this.txtSrvCommission.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtSrvCommission.Size = new System.Drawing.Size(180, 22);
+            this.txtSrvCommission.Size = new System.Drawing.Size(170, 22);
             this.txtSrvCommission.TabIndex = 4;
             this.txtSrvCommission.Text = "0";
             this.txtSrvCommission.EditValueChanged += new System.EventHandler(this.txtSrvCommission_EditValueChanged);
@@ -616,18 +616,18 @@ namespace sabt
             // 
             this.label19.AutoSize = true;
             this.label19.ForeColor = System.Drawing.Color.Navy;
-            this.label19.Location = new System.Drawing.Point(226, 21);
+            this.label19.Location = new System.Drawing.Point(206, 21);
             this.label19.Name = "label19";
             this.label19.Text = "حق التحریر یک خدمت :";
             // 
             // txtSrvOtherIncomes
             // 
             this.txtSrvOtherIncomes.EnterMoveNextControl = true;
-            this.txtSrvOtherIncomes.Location = new System.Drawing.Point(40, 52);
+            this.txtSrvOtherIncomes.Location = new System.Drawing.Point(30, 52);
             this.txtSrvOtherIncomes.Name = "txtSrvOtherIncomes";
             this.txtSrvOtherIncomes.Properties.Mask.EditMask = "[\\d,]+";
             this.txtSrvOtherIncomes.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtSrvOtherIncomes.Size = new System.Drawing.Size(180, 22);
+            this.txtSrvOtherIncomes.Size = new System.Drawing.Size(170, 22);
             this.txtSrvOtherIncomes.TabIndex = 5;
             this.txtSrvOtherIncomes.Text = "0";
             this.txtSrvOtherIncomes.EditValueChanged += new System.EventHandler(this.txtSrvRegPay_EditValueChanged);
@@ -637,16 +637,16 @@ namespace sabt
             // 
             this.label20.AutoSize = true;
             this.label20.ForeColor = System.Drawing.Color.Navy;
-            this.label20.Location = new System.Drawing.Point(226, 55);
+            this.label20.Location = new System.Drawing.Point(206, 55);
             this.label20.Name = "label20";
             this.label20.Text = "سایر درآمدهای یک خدمت :";
             // 
             // txtSrvTotal
             // 
-            this.txtSrvTotal.Location = new System.Drawing.Point(40, 86);
+            this.txtSrvTotal.Location = new System.Drawing.Point(30, 86);
             this.txtSrvTotal.Name = "txtSrvTotal";
             this.txtSrvTotal.ReadOnly = true;
-            this.txtSrvTotal.Size = new System.Drawing.Size(180, 22);
+            this.txtSrvTotal.Size = new System.Drawing.Size(170, 22);
             this.txtSrvTotal.TabIndex = 6;
             this.txtSrvTotal.Text = "0";
             // 
@@ -654,18 +654,18 @@ namespace sabt
             // 
             this.label21.AutoSize = true;
             this.label21.ForeColor = System.Drawing.Color.Navy;
-            this.label21.Location = new System.Drawing.Point(226, 89);
+            this.label21.Location = new System.Drawing.Point(206, 89);
             this.label21.Name = "label21";
             this.label21.Text = "جمع یک خدمت :";
             // 
             // txtSrvvCommission
             // 
             this.txtSrvvCommission.EnterMoveNextControl = true;
-            this.txtSrvvCommission.Location = new System.Drawing.Point(40, 120);
+            this.txtSrvvCommission.Location = new System.Drawing.Point(30, 120);
             this.txtSrvvCommission.Name = "txtSrvvCommission";
             this.txtSrvvCommission.Properties.Mask.EditMask = "[\\d,]+";
             this.txtSrvvCommission.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtSrvvCommission.Size = new System.Drawing.Size(180, 22);
+            this.txtSrvvCommission.Size = new System.Drawing.Size(170, 22);
             this.txtSrvvCommission.TabIndex = 7;
             this.txtSrvvCommission.Text = "0";
             this.txtSrvvCommission.EditValueChanged += new System.EventHandler(this.txtSrvvCommission_EditValueChanged);
@@ -675,18 +675,18 @@ namespace sabt
             // 
             this.label22.AutoSize = true;
             this.label22.ForeColor = System.Drawing.Color.Navy;
-            this.label22.Location = new System.Drawing.Point(226, 123);
+            this.label22.Location = new System.Drawing.Point(206, 123);
             this.label22.Name = "label22";
             this.label22.Text = "جمع حق التحریر :";
             // 
             // txtSrvvOtherIncomes
             // 
             this.txtSrvvOtherIncomes.EnterMoveNextControl = true;
-            this.txtSrvvOtherIncomes.Location = new System.Drawing.Point(40, 154);
+            this.txtSrvvOtherIncomes.Location = new System.Drawing.Point(30, 154);
             this.txtSrvvOtherIncomes.Name = "txtSrvvOtherIncomes";
             this.txtSrvvOtherIncomes.Properties.Mask.EditMask = "[\\d,]+";
             this.txtSrvvOtherIncomes.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtSrvvOtherIncomes.Size = new System.Drawing.Size(180, 22);
+            this.txtSrvvOtherIncomes.Size = new System.Drawing.Size(170, 22);
             this.txtSrvvOtherIncomes.TabIndex = 8;
             this.txtSrvvOtherIncomes.Text = "0";
             this.txtSrvvOtherIncomes.EditValueChanged += new System.EventHandler(this.txtSrvvOtherIncomes_EditValueChanged);
@@ -696,16 +696,16 @@ namespace sabt
             // 
             this.label23.AutoSize = true;
             this.label23.ForeColor = System.Drawing.Color.Navy;
-            this.label23.Location = new System.Drawing.Point(226, 157);
+            this.label23.Location = new System.Drawing.Point(206, 157);
             this.label23.Name = "label23";
             this.label23.Text = "جمع سایر درآمدها :";
             // 
             // txtSrvvTotal
             // 
-            this.txtSrvvTotal.Location = new System.Drawing.Point(40, 188);
+            this.txtSrvvTotal.Location = new System.Drawing.Point(30, 188);
             this.txtSrvvTotal.Name = "txtSrvvTotal";
             this.txtSrvvTotal.ReadOnly = true;
-            this.txtSrvvTotal.Size = new System.Drawing.Size(180, 22);
+            this.txtSrvvTotal.Size = new System.Drawing.Size(170, 22);
             this.txtSrvvTotal.TabIndex = 9;
             this.txtSrvvTotal.Text = "0";
             // 
@@ -713,7 +713,7 @@ namespace sabt
             // 
             this.label24.AutoSize = true;
             this.label24.ForeColor = System.Drawing.Color.Navy;
-            this.label24.Location = new System.Drawing.Point(226, 191);
+            this.label24.Location = new System.Drawing.Point(206, 191);
             this.label24.Name = "label24";
             this.label24.Text = "جمع کل :";
             // 
@@ -722,14 +722,14 @@ namespace sabt
             this.txtSalerNameInquiry.EnterMoveNextControl = true;
             this.txtSalerNameInquiry.Location = new System.Drawing.Point(380, 18);
             this.txtSalerNameInquiry.Name = "txtSalerNameInquiry";
-            this.txtSalerNameInquiry.Size = new System.Drawing.Size(180, 22);
+            this.txtSalerNameInquiry.Size = new System.Drawing.Size(170, 22);
             this.txtSalerNameInquiry.TabIndex = 0;
             // 
             // label25
             // 
             this.label25.AutoSize = true;
             this.label25.ForeColor = System.Drawing.Color.Navy;
-            this.label25.Location = new System.Drawing.Point(566, 21);
+            this.label25.Location = new System.Drawing.Point(556, 21);
             this.label25.Name = "label25";
             this.label25.Text = "نام فروشنده :";
             // 
@@ -740,14 +740,14 @@ namespace sabt
             this.txtSalerCodeInquiry.Name = "txtSalerCodeInquiry";
             this.txtSalerCodeInquiry.Properties.Mask.EditMask = "\\d+";
             this.txtSalerCodeInquiry.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtSalerCodeInquiry.Size = new System.Drawing.Size(180, 22);
+            this.txtSalerCodeInquiry.Size = new System.Drawing.Size(170, 22);
             this.txtSalerCodeInquiry.TabIndex = 1;
             // 
             // label26
             // 
             this.label26.AutoSize = true;
             this.label26.ForeColor = System.Drawing.Color.Navy;
-            this.label26.Location = new System.Drawing.Point(566, 55);
+            this.label26.Location = new System.Drawing.Point(556, 55);
             this.label26.Name = "label26";
             this.label26.Text = "کد ملی فروشنده :";
             // 
@@ -756,7 +756,7 @@ namespace sabt
             this.cmbState.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbState.Location = new System.Drawing.Point(380, 85);
             this.cmbState.Name = "cmbState";
-            this.cmbState.Size = new System.Drawing.Size(180, 24);
+            this.cmbState.Size = new System.Drawing.Size(170, 24);
             this.cmbState.TabIndex = 2;
             this.cmbState.SelectedIndexChanged += new System.EventHandler(this.cmbState_SelectedIndexChanged);
             // 
@@ -764,7 +764,7 @@ namespace sabt
             // 
             this.label27.AutoSize = true;
             this.label27.ForeColor = System.Drawing.Color.Navy;
-            this.label27.Location = new System.Drawing.Point(566, 89);
+            this.label27.Location = new System.Drawing.Point(556, 89);
             this.label27.Name = "label27";
             this.label27.Text = "استان :";
             // 
@@ -773,14 +773,14 @@ namespace sabt
             this.cmbZone.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbZone.Location = new System.Drawing.Point(380, 119);
             this.cmbZone.Name = "cmbZone";
-            this.cmbZone.Size = new System.Drawing.Size(180, 24);
+            this.cmbZone.Size = new System.Drawing.Size(170, 24);
             this.cmbZone.TabIndex = 3;
             // 
             // label28
             // 
             this.label28.AutoSize = true;
             this.label28.ForeColor = System.Drawing.Color.Navy;
-            this.label28.Location = new System.Drawing.Point(566, 123);
+            this.label28.Location = new System.Drawing.Point(556, 123);
             this.label28.Name = "label28";
             this.label28.Text = "حوزه ثبتی :";
             // 
@@ -789,7 +789,7 @@ namespace sabt
             this.cmbRegion.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbRegion.Location = new System.Drawing.Point(380, 153);
             this.cmbRegion.Name = "cmbRegion";
-            this.cmbRegion.Size = new System.Drawing.Size(180, 24);
+            this.cmbRegion.Size = new System.Drawing.Size(170, 24);
             this.cmbRegion.TabIndex = 4;
             this.cmbRegion.SelectedIndexChanged += new System.EventHandler(this.cmbRegion_SelectedIndexChanged);
             // 
@@ -797,7 +797,7 @@ namespace sabt
             // 
             this.label29.AutoSize = true;
             this.label29.ForeColor = System.Drawing.Color.Navy;
-            this.label29.Location = new System.Drawing.Point(566, 157);
+            this.label29.Location = new System.Drawing.Point(556, 157);
             this.label29.Name = "label29";
             this.label29.Text = "منطقه :";
             // 
@@ -806,14 +806,14 @@ namespace sabt
             this.txtInquiryDocNo.EnterMoveNextControl = true;
             this.txtInquiryDocNo.Location = new System.Drawing.Point(380, 188);
             this.txtInquiryDocNo.Name = "txtInquiryDocNo";
-            this.txtInquiryDocNo.Size = new System.Drawing.Size(180, 22);
+            this.txtInquiryDocNo.Size = new System.Drawing.Size(170, 22);
             this.txtInquiryDocNo.TabIndex = 5;
             // 
             // label30
             // 
             this.label30.AutoSize = true;
             this.label30.ForeColor = System.Drawing.Color.Navy;
-            this.label30.Location = new System.Drawing.Point(566, 191);
+            this.label30.Location = new System.Drawing.Point(556, 191);
             this.label30.Name = "label30";
             this.label30.Text = "شماره پلاک ثبتی :";
             // 
@@ -824,7 +824,7 @@ namespace sabt
             this.txtInquiryCount.Name = "txtInquiryCount";
             this.txtInquiryCount.Properties.Mask.EditMask = "\\d+";
             this.txtInquiryCount.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtInquiryCount.Size = new System.Drawing.Size(180, 22);
+            this.txtInquiryCount.Size = new System.Drawing.Size(170, 22);
             this.txtInquiryCount.TabIndex = 6;
             this.txtInquiryCount.Text = "1";
             this.txtInquiryCount.EditValueChanged += new System.EventHandler(this.txtInquiryCount_EditValueChanged);
@@ -834,18 +834,18 @@ namespace sabt
             // 
             this.label31.AutoSize = true;
             this.label31.ForeColor = System.Drawing.Color.Navy;
-            this.label31.Location = new System.Drawing.Point(566, 225);
+            this.label31.Location = new System.Drawing.Point(556, 225);
             this.label31.Name = "label31";
             this.label31.Text = "تعداد استعلام :";
             // 
             // txtInquiry
             // 
             this.txtInquiry.EnterMoveNextControl = true;
-            this.txtInquiry.Location = new System.Drawing.Point(40, 18);
+            this.txtInquiry.Location = new System.Drawing.Point(30, 18);
             this.txtInquiry.Name = "txtInquiry";
             this.txtInquiry.Properties.Mask.EditMask = "[\\d,]+";
             this.txtInquiry.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtInquiry.Size = new System.Drawing.Size(180, 22);
+            this.txtInquiry.Size = new System.Drawing.Size(170, 22);
             this.txtInquiry.TabIndex = 7;
             this.txtInquiry.Text = "0";
             this.txtInquiry.EditValueChanged += new System.EventHandler(this.txtInquiry_EditValueChanged);
@@ -855,18 +855,18 @@ namespace sabt
             // 
             this.label32.AutoSize = true;
             this.label32.ForeColor = System.Drawing.Color.Navy;
-            this.label32.Location = new System.Drawing.Point(226, 21);
+            this.label32.Location = new System.Drawing.Point(206, 21);
             this.label32.Name = "label32";
             this.label32.Text = "هزینه استعلام :";
             // 
             // txtInquiryCommission
             // 
             this.txtInquiryCommission.EnterMoveNextControl = true;
-            this.txtInquiryCommission.Location = new System.Drawing.Point(40, 52);
+            this.txtInquiryCommission.Location = new System.Drawing.Point(30, 52);
             this.txtInquiryCommission.Name = "txtInquiryCommission";
             this.txtInquiryCommission.Properties.Mask.EditMask = "[\\d,]+";
             this.txtInquiryCommission.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtInquiryCommission.Size = new System.Drawing.Size(180, 22);
+            this.txtInquiryCommission.Size = new System.Drawing.Size(170, 22);
             this.txtInquiryCommission.TabIndex = 8;
             this.txtInquiryCommission.Text = "0";
             this.txtInquiryCommission.EditValueChanged += new System.EventHandler(this.txtInquiryCommission_EditValueChanged);
@@ -876,16 +876,16 @@ namespace sabt
             // 
             this.label33.AutoSize = true;
             this.label33.ForeColor = System.Drawing.Color.Navy;
-            this.label33.Location = new System.Drawing.Point(226, 55);
+            this.label33.Location = new System.Drawing.Point(206, 55);
             this.label33.Name = "label33";
             this.label33.Text = "حق التحریر :";
             // 
             // txtEInquiry
             // 
-            this.txtEInquiry.Location = new System.Drawing.Point(40, 86);
+            this.txtEInquiry.Location = new System.Drawing.Point(30, 86);
             this.txtEInquiry.Name = "txtEInquiry";
             this.txtEInquiry.ReadOnly = true;
-            this.txtEInquiry.Size = new System.Drawing.Size(180, 22);
+            this.txtEInquiry.Size = new System.Drawing.Size(170, 22);
             this.txtEInquiry.TabIndex = 9;
             this.txtEInquiry.Text = "0";
             // 
@@ -893,16 +893,16 @@ namespace sabt
             // 
             this.label34.AutoSize = true;
             this.label34.ForeColor = System.Drawing.Color.Navy;
-            this.label34.Location = new System.Drawing.Point(226, 89);
+            this.label34.Location = new System.Drawing.Point(206, 89);
             this.label34.Name = "label34";
             this.label34.Text = "هزینه منطقه :";
             // 
             // txtInquiryTotal
             // 
-            this.txtInquiryTotal.Location = new System.Drawing.Point(40, 120);
+            this.txtInquiryTotal.Location = new System.Drawing.Point(30, 120);
             this.txtInquiryTotal.Name = "txtInquiryTotal";
             this.txtInquiryTotal.ReadOnly = true;
-            this.txtInquiryTotal.Size = new System.Drawing.Size(180, 22);
+            this.txtInquiryTotal.Size = new System.Drawing.Size(170, 22);
             this.txtInquiryTotal.TabIndex = 10;
             this.txtInquiryTotal.Text = "0";
             // 
@@ -910,18 +910,18 @@ namespace sabt
             // 
             this.label35.AutoSize = true;
             this.label35.ForeColor = System.Drawing.Color.Navy;
-            this.label35.Location = new System.Drawing.Point(226, 123);
+            this.label35.Location = new System.Drawing.Point(206, 123);
             this.label35.Name = "label35";
             this.label35.Text = "جمع یک استعلام :";
             // 
             // txtInquiryyTotalPrice
             // 
             this.txtInquiryyTotalPrice.EnterMoveNextControl = true;
-            this.txtInquiryyTotalPrice.Location = new System.Drawing.Point(40, 154);
+            this.txtInquiryyTotalPrice.Location = new System.Drawing.Point(30, 154);
             this.txtInquiryyTotalPrice.Name = "txtInquiryyTotalPrice";
             this.txtInquiryyTotalPrice.Properties.Mask.EditMask = "[\\d,]+";
             this.txtInquiryyTotalPrice.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtInquiryyTotalPrice.Size = new System.Drawing.Size(180, 22);
+            this.txtInquiryyTotalPrice.Size = new System.Drawing.Size(170, 22);
             this.txtInquiryyTotalPrice.TabIndex = 11;
             this.txtInquiryyTotalPrice.Text = "0";
             this.txtInquiryyTotalPrice.EditValueChanged += new System.EventHandler(this.txtInquiryy_EditValueChanged);
@@ -931,18 +931,18 @@ namespace sabt
             // 
             this.label36.AutoSize = true;
             this.label36.ForeColor = System.Drawing.Color.Navy;
-            this.label36.Location = new System.Drawing.Point(226, 157);
+            this.label36.Location = new System.Drawing.Point(206, 157);
             this.label36.Name = "label36";
             this.label36.Text = "جمع هزینه استعلام :";
             // 
             // txtInquiryyCommission
             // 
             this.txtInquiryyCommission.EnterMoveNextControl = true;
-            this.txtInquiryyCommission.Location = new System.Drawing.Point(40, 188);
+            this.txtInquiryyCommission.Location = new System.Drawing.Point(30, 188);
             this.txtInquiryyCommission.Name = "txtInquiryyCommission";
             this.txtInquiryyCommission.Properties.Mask.EditMask = "[\\d,]+";
             this.txtInquiryyCommission.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtInquiryyCommission.Size = new System.Drawing.Size(180, 22);
+            this.txtInquiryyCommission.Size = new System.Drawing.Size(170, 22);
             this.txtInquiryyCommission.TabIndex = 12;
             this.txtInquiryyCommission.Text = "0";
             this.txtInquiryyCommission.EditValueChanged += new System.EventHandler(this.txtInquiryyCommission_EditValueChanged);
@@ -952,16 +952,16 @@ namespace sabt
             // 
             this.label37.AutoSize = true;
             this.label37.ForeColor = System.Drawing.Color.Navy;
-            this.label37.Location = new System.Drawing.Point(226, 191);
+            this.label37.Location = new System.Drawing.Point(206, 191);
             this.label37.Name = "label37";
             this.label37.Text = "جمع حق التحریر :";
             // 
             // txtEInquiryTotal
             // 
-            this.txtEInquiryTotal.Location = new System.Drawing.Point(40, 222);
+            this.txtEInquiryTotal.Location = new System.Drawing.Point(30, 222);
             this.txtEInquiryTotal.Name = "txtEInquiryTotal";
             this.txtEInquiryTotal.ReadOnly = true;
-            this.txtEInquiryTotal.Size = new System.Drawing.Size(180, 22);
+            this.txtEInquiryTotal.Size = new System.Drawing.Size(170, 22);
             this.txtEInquiryTotal.TabIndex = 13;
             this.txtEInquiryTotal.Text = "0";
             // 
@@ -969,16 +969,16 @@ namespace sabt
             // 
             this.label38.AutoSize = true;
             this.label38.ForeColor = System.Drawing.Color.Navy;
-            this.label38.Location = new System.Drawing.Point(226, 225);
+            this.label38.Location = new System.Drawing.Point(206, 225);
             this.label38.Name = "label38";
             this.label38.Text = "جمع هزینه منطقه :";
             // 
             // txtTotalPrice
             // 
-            this.txtTotalPrice.Location = new System.Drawing.Point(40, 256);
+            this.txtTotalPrice.Location = new System.Drawing.Point(30, 256);
             this.txtTotalPrice.Name = "txtTotalPrice";
             this.txtTotalPrice.ReadOnly = true;
-            this.txtTotalPrice.Size = new System.Drawing.Size(180, 22);
+            this.txtTotalPrice.Size = new System.Drawing.Size(170, 22);
             this.txtTotalPrice.TabIndex = 14;
             this.txtTotalPrice.Text = "0";
             // 
@@ -986,7 +986,7 @@ namespace sabt
             // 
             this.label39.AutoSize = true;
             this.label39.ForeColor = System.Drawing.Color.Navy;
-            this.label39.Location = new System.Drawing.Point(226, 259);
+            this.label39.Location = new System.Drawing.Point(206, 259);
             this.label39.Name = "label39";
             this.label39.Text = "جمع کل :";
             // 
@@ -997,7 +997,7 @@ namespace sabt
             this.txtRemaining.Name = "txtRemaining";
             this.txtRemaining.Properties.Mask.EditMask = "[\\d,]+";
             this.txtRemaining.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtRemaining.Size = new System.Drawing.Size(180, 22);
+            this.txtRemaining.Size = new System.Drawing.Size(170, 22);
             this.txtRemaining.TabIndex = 0;
             this.txtRemaining.Text = "0";
             this.txtRemaining.EditValueChanged += new System.EventHandler(this.txtRemaining_EditValueChanged);
@@ -1006,7 +1006,7 @@ namespace sabt
             // 
             this.label40.AutoSize = true;
             this.label40.ForeColor = System.Drawing.Color.Navy;
-            this.label40.Location = new System.Drawing.Point(566, 21);
+            this.label40.Location = new System.Drawing.Point(556, 21);
             this.label40.Name = "label40";
             this.label40.Text = "مبلغ باقیمانده :";
             // 
@@ -1017,7 +1017,7 @@ namespace sabt
             this.txtRemainingCommission.Name = "txtRemainingCommission";
             this.txtRemainingCommission.Properties.Mask.EditMask = "[\\d,]+";
             this.txtRemainingCommission.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtRemainingCommission.Size = new System.Drawing.Size(180, 22);
+            this.txtRemainingCommission.Size = new System.Drawing.Size(170, 22);
             this.txtRemainingCommission.TabIndex = 1;
             this.txtRemainingCommission.Text = "0";
             this.txtRemainingCommission.EditValueChanged += new System.EventHandler(this.txtRemainingCommission_EditValueChanged);
@@ -1026,7 +1026,7 @@ namespace sabt
             // 
             this.label41.AutoSize = true;
             this.label41.ForeColor = System.Drawing.Color.Navy;
-            this.label41.Location = new System.Drawing.Point(566, 55);
+            this.label41.Location = new System.Drawing.Point(556, 55);
             this.label41.Name = "label41";
             this.label41.Text = "حق التحریر :";
             // 
@@ -1035,7 +1035,7 @@ namespace sabt
             this.txtRemainingTotal.Location = new System.Drawing.Point(380, 86);
             this.txtRemainingTotal.Name = "txtRemainingTotal";
             this.txtRemainingTotal.ReadOnly = true;
-            this.txtRemainingTotal.Size = new System.Drawing.Size(180, 22);
+            this.txtRemainingTotal.Size = new System.Drawing.Size(170, 22);
             this.txtRemainingTotal.TabIndex = 2;
             this.txtRemainingTotal.Text = "0";
             // 
@@ -1043,7 +1043,7 @@ namespace sabt
             // 
             this.label42.AutoSize = true;
             this.label42.ForeColor = System.Drawing.Color.Navy;
-            this.label42.Location = new System.Drawing.Point(566, 89);
+            this.label42.Location = new System.Drawing.Point(556, 89);
             this.label42.Name = "label42";
             this.label42.Text = "جمع کل :";
             // 
@@ -1054,7 +1054,7 @@ namespace sabt
             this.txtOnePage_RegPay.Name = "txtOnePage_RegPay";
             this.txtOnePage_RegPay.Properties.Mask.EditMask = "[\\d,]+";
             this.txtOnePage_RegPay.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtOnePage_RegPay.Size = new System.Drawing.Size(180, 22);
+            this.txtOnePage_RegPay.Size = new System.Drawing.Size(170, 22);
             this.txtOnePage_RegPay.TabIndex = 0;
             this.txtOnePage_RegPay.Text = "0";
             this.txtOnePage_RegPay.EditValueChanged += new System.EventHandler(this.txtOnePage_RegPay_EditValueChanged);
@@ -1063,7 +1063,7 @@ namespace sabt
             // 
             this.label43.AutoSize = true;
             this.label43.ForeColor = System.Drawing.Color.Navy;
-            this.label43.Location = new System.Drawing.Point(566, 21);
+            this.label43.Location = new System.Drawing.Point(556, 21);
             this.label43.Name = "label43";
             this.label43.Text = "حق الثبت :";
             // 
@@ -1074,7 +1074,7 @@ namespace sabt
             this.txtOnePage_Changing.Name = "txtOnePage_Changing";
             this.txtOnePage_Changing.Properties.Mask.EditMask = "[\\d,]+";
             this.txtOnePage_Changing.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtOnePage_Changing.Size = new System.Drawing.Size(180, 22);
+            this.txtOnePage_Changing.Size = new System.Drawing.Size(170, 22);
             this.txtOnePage_Changing.TabIndex = 1;
             this.txtOnePage_Changing.Text = "0";
             this.txtOnePage_Changing.EditValueChanged += new System.EventHandler(this.txtOnePage_Changing_EditValueChanged);
@@ -1083,7 +1083,7 @@ namespace sabt
             // 
             this.label44.AutoSize = true;
             this.label44.ForeColor = System.Drawing.Color.Navy;
-            this.label44.Location = new System.Drawing.Point(566, 55);
+            this.label44.Location = new System.Drawing.Point(556, 55);
             this.label44.Name = "label44";
             this.label44.Text = "هزینه تغییرات :";
             // 
@@ -1094,7 +1094,7 @@ namespace sabt
             this.txtOnePage_PagesPrice.Name = "txtOnePage_PagesPrice";
             this.txtOnePage_PagesPrice.Properties.Mask.EditMask = "[\\d,]+";
             this.txtOnePage_PagesPrice.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtOnePage_PagesPrice.Size = new System.Drawing.Size(180, 22);
+            this.txtOnePage_PagesPrice.Size = new System.Drawing.Size(170, 22);
             this.txtOnePage_PagesPrice.TabIndex = 2;
             this.txtOnePage_PagesPrice.Text = "0";
             this.txtOnePage_PagesPrice.EditValueChanged += new System.EventHandler(this.txtOnePage_PagesPrice_EditValueChanged);
@@ -1103,7 +1103,7 @@ namespace sabt
             // 
             this.label45.AutoSize = true;
             this.label45.ForeColor = System.Drawing.Color.Navy;
-            this.label45.Location = new System.Drawing.Point(566, 89);
+            this.label45.Location = new System.Drawing.Point(556, 89);
             this.label45.Name = "label45";
             this.label45.Text = "بهای اوراق :";
             // 
@@ -1114,7 +1114,7 @@ namespace sabt
             this.txtOnePage_Commision.Name = "txtOnePage_Commision";
             this.txtOnePage_Commision.Properties.Mask.EditMask = "[\\d,]+";
             this.txtOnePage_Commision.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtOnePage_Commision.Size = new System.Drawing.Size(180, 22);
+            this.txtOnePage_Commision.Size = new System.Drawing.Size(170, 22);
             this.txtOnePage_Commision.TabIndex = 3;
             this.txtOnePage_Commision.Text = "0";
             this.txtOnePage_Commision.EditValueChanged += new System.EventHandler(this.txtOnePage_Commision_EditValueChanged);
@@ -1124,7 +1124,7 @@ namespace sabt
             // 
             this.label46.AutoSize = true;
             this.label46.ForeColor = System.Drawing.Color.Navy;
-            this.label46.Location = new System.Drawing.Point(566, 123);
+            this.label46.Location = new System.Drawing.Point(556, 123);
             this.label46.Name = "label46";
             this.label46.Text = "حق التحریر :";
             // 
@@ -1133,7 +1133,7 @@ namespace sabt
             this.txtOnePage_TotalPrice.Location = new System.Drawing.Point(380, 154);
             this.txtOnePage_TotalPrice.Name = "txtOnePage_TotalPrice";
             this.txtOnePage_TotalPrice.ReadOnly = true;
-            this.txtOnePage_TotalPrice.Size = new System.Drawing.Size(180, 22);
+            this.txtOnePage_TotalPrice.Size = new System.Drawing.Size(170, 22);
             this.txtOnePage_TotalPrice.TabIndex = 4;
             this.txtOnePage_TotalPrice.Text = "0";
             // 
@@ -1141,23 +1141,23 @@ namespace sabt
             // 
             this.label47.AutoSize = true;
             this.label47.ForeColor = System.Drawing.Color.Navy;
-            this.label47.Location = new System.Drawing.Point(566, 157);
+            this.label47.Location = new System.Drawing.Point(556, 157);
             this.label47.Name = "label47";
             this.label47.Text = "جمع کل :";
             // 
             // txtRefNo
             // 
-            this.txtRefNo.Location = new System.Drawing.Point(452, 359);
+            this.txtRefNo.Location = new System.Drawing.Point(436, 359);
             this.txtRefNo.Name = "txtRefNo";
             this.txtRefNo.ReadOnly = true;
-            this.txtRefNo.Size = new System.Drawing.Size(170, 22);
+            this.txtRefNo.Size = new System.Drawing.Size(200, 22);
             this.txtRefNo.TabIndex = 1;
             // 
             // lblRefNo
             // 
             this.lblRefNo.AutoSize = true;
             this.lblRefNo.ForeColor = System.Drawing.Color.Navy;
-            this.lblRefNo.Location = new System.Drawing.Point(628, 362);
+            this.lblRefNo.Location = new System.Drawing.Point(642, 362);
             this.lblRefNo.Name = "lblRefNo";
             this.lblRefNo.Text = "شماره مرجع :";
             // 
@@ -1202,7 +1202,7 @@ namespace sabt
             // 
             // frmPayment
             // 
-            this.ClientSize = new System.Drawing.Size(724, 396);
+            this.ClientSize = new System.Drawing.Size(744, 396);
             this.Controls.Add(this.tcnt);
             this.Controls.Add(this.txtRefNo);
             this.Controls.Add(this.lblRefNo);
