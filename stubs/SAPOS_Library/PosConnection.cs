@@ -1,5 +1,6 @@
 // Stand-in for the POS terminal library SAPOS_Library: a TCP socket or serial link to the card reader.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Ports;
 using System.Net;
@@ -14,6 +15,11 @@ namespace SAPOS_Library
         private TcpListener listener;
         private TcpClient client;
         private Stream serialIn, serialOut;
+        private string pty;
+
+        // A pty's reader stays blocked in ReadByte after its file is closed, so each pty has one
+        // reader in the process, which hands each reply to the link that has it open now (or none).
+        private static readonly Dictionary<string, PosConnection> ptyOwners = new Dictionary<string, PosConnection>();
 
         /// <summary>Why the last Open or Send failed.</summary>
         public string XmlError { get; private set; }
@@ -45,7 +51,30 @@ namespace SAPOS_Library
                     {
                         // A socat pty linked beside the program. Mono's SerialPort cannot open a pty
                         // (it sets DTR), so it is read and written as a file.
-                        serialIn = new FileStream(local, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                        lock (ptyOwners)
+                        {
+                            if (!ptyOwners.ContainsKey(local))
+                            {
+                                PosConnection reader = new PosConnection();
+                                reader.DataReceived += reply =>
+                                {
+                                    PosConnection owner;
+                                    lock (ptyOwners)
+                                        ptyOwners.TryGetValue(local, out owner);
+                                    if (owner != null && owner.DataReceived != null)
+                                        owner.DataReceived(reply);
+                                };
+                                Stream input = new FileStream(local, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                                new Thread(() =>
+                                {
+                                    reader.Read(input);
+                                    lock (ptyOwners)
+                                        ptyOwners.Remove(local);
+                                }) { IsBackground = true }.Start();
+                            }
+                            ptyOwners[local] = this;
+                        }
+                        pty = local;
                         serialOut = new FileStream(local, FileMode.Open, FileAccess.Write, FileShare.ReadWrite);
                     }
                     else
@@ -53,8 +82,8 @@ namespace SAPOS_Library
                         SerialPort sp = new SerialPort(name);
                         sp.Open();
                         serialIn = serialOut = sp.BaseStream;
+                        new Thread(Read) { IsBackground = true }.Start(serialIn);
                     }
-                    new Thread(Read) { IsBackground = true }.Start(serialIn);
                 }
                 return true;
             }
@@ -101,11 +130,17 @@ namespace SAPOS_Library
         public void ClosePort()
         {
             if (serialOut != null)
-            {
                 serialOut.Close();
+            if (serialIn != null)
                 serialIn.Close();
+            lock (ptyOwners)
+            {
+                PosConnection owner;
+                if (pty != null && ptyOwners.TryGetValue(pty, out owner) && owner == this)
+                    ptyOwners[pty] = null;
             }
             serialIn = serialOut = null;
+            pty = null;
         }
 
         private void Accept(object state)
