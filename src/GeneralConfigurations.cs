@@ -132,11 +132,12 @@ namespace sabt
             {
                 if (string.IsNullOrEmpty(_AddedValueTaxRate))
                     _AddedValueTaxRate = GetKeyValue("AddedValueTaxRate");
-                // Parsing is repeated on every call and uses the current culture, so a value like
-                // "0.09" depends on the decimal separator; any parse failure returns 0.
+                // Parsing is repeated on every call. The file writes a fraction with a dot, so it is
+                // read with the invariant culture whatever the machine's culture is; any parse
+                // failure returns 0.
                 try
                 {
-                    return decimal.Parse(_AddedValueTaxRate);
+                    return decimal.Parse(_AddedValueTaxRate, System.Globalization.CultureInfo.InvariantCulture);
                 }
                 catch (System.Exception)
                 {

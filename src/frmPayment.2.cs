@@ -22,7 +22,7 @@ namespace sabt
         private void tcnt_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
             // On tab 4 the one-page fields are refreshed from the global values each time the tab
-            // is shown. On tab 1 the range fields start disabled until service 207 is chosen.
+            // is shown. On tab 1 the range fields are enabled only while service 207 is chosen.
             if (tcnt.SelectedIndex == 4)
             {
                 txtOnePage_PagesPrice.Text = globals.OnePage_PagesPrice.ToString();
@@ -31,8 +31,9 @@ namespace sabt
             }
             if (tcnt.SelectedIndex == 1)
             {
-                txtFromDoc.Enabled = false;
-                txtToDoc.Enabled = false;
+                bool signWitness = cmbServiceType.SelectedIndex != -1 && (cmbServiceType.SelectedItem as MyComboBoxItem).Value == 207;
+                txtFromDoc.Enabled = signWitness;
+                txtToDoc.Enabled = signWitness;
             }
         }
 
@@ -84,8 +85,10 @@ namespace sabt
             // Redirecting standard output requires UseShellExecute to be false.
             calc.StartInfo.UseShellExecute = false;
             calc.StartInfo.RedirectStandardOutput = true;
-            // The process is started and not awaited, so the form stays responsive.
+            // The process is started and not awaited, so the form stays responsive; its handle and
+            // pipe are released at once.
             calc.Start();
+            calc.Dispose();
         }
 
         private void txtSalerName_Enter(object sender, EventArgs e)

@@ -288,7 +288,8 @@ namespace sabt
             {
                 // The terminal's DateTime is read as yyyyMMdd from its first 8 characters and
                 // turned into a Persian date. Only its first 10 characters are kept. If parsing
-                // fails, persianDate keeps whatever value it held before.
+                // fails, persianDate is left empty rather than keeping an earlier payment's date.
+                persianDate = "";
                 persianDate = Convert.ToDateTime(
                     DateTime.Substring(0, 4) + "-" +
                     DateTime.Substring(4, 2) + "-" +

@@ -117,12 +117,13 @@ namespace sabt
                     OleDbDataReader dr = ocmd.ExecuteReader();
                     dr.Read();
                     // COUNT(*) from the local database is read as Int32. A failure here is
-                    // swallowed, and countLocal stays 0.
+                    // written to the log, and countLocal stays 0.
                     countLocal = (int)dr[0];
                     txtLog.Text += "تعداد رکوردهای موجود در فایل  دفترخانه : " + countLocal.ToString() + "\r\n"; Application.DoEvents();
                 }
-                catch (Exception)
+                catch (Exception exc)
                 {
+                    txtLog.Text += exc.Message + "\r\n"; Application.DoEvents();
                 }
             }
             finally
@@ -145,11 +146,6 @@ namespace sabt
                     SqlDataReader dr = cmd.ExecuteReader();
                     while (dr.Read())
                     {
-                        // Only the first 8 characters of the date are compared, so entries that
-                        // share the same date prefix match regardless of what follows. A date
-                        // shorter than 8 characters makes Substring throw, and that row's error is
-                        // written to the log.
-                        string persianDate = dr["Main_PersianDate"].ToString().Substring(0, 8);
                         // A server row is matched to a local row by amount, date prefix, card
                         // number and serial. These four fields act as the identity of a payment on
                         // both sides.
@@ -160,6 +156,11 @@ namespace sabt
                         OleDbConnection ocnTr = new OleDbConnection(DAL.baseDAL.AccessConnectionString);
                         try
                         {
+                            // Only the first 8 characters of the date are compared, so entries that
+                            // share the same date prefix match regardless of what follows. A date
+                            // shorter than 8 characters makes Substring throw, and that row's error
+                            // is written to the log.
+                            string persianDate = dr["Main_PersianDate"].ToString().Substring(0, 8);
                             OleDbCommand ocmd = new OleDbCommand(QStr, ocnTr);
                             ocmd.Parameters.AddWithValue("@iTrTotalPrice", dr["TRAMNT"]);
                             ocmd.Parameters.AddWithValue("@sTrDate", persianDate);
@@ -190,7 +191,7 @@ namespace sabt
                                 OleDbConnection cc = new OleDbConnection(DAL.baseDAL.AccessConnectionString);
                                 try
                                 {
-                                    OleDbCommand cmdLocal = new OleDbCommand(QStr, ocnTr);
+                                    OleDbCommand cmdLocal = new OleDbCommand(QStr, cc);
                                     cmdLocal.Parameters.AddWithValue("@iTrTotalPrice", dr["TRAMNT"]);
                                     cmdLocal.Parameters.AddWithValue("@sTrDate", persianDate);
                                     cmdLocal.Parameters.AddWithValue("@sTrPAN", dr["TRPAN"].ToString());
@@ -233,8 +234,12 @@ namespace sabt
                        txtLog.Text += "تعداد رکوردهای دارای مغایرت : " + countModi.ToString() + "\r\n";
                     Application.DoEvents();
                 }
-                catch (Exception)//تعداد رکوردهای سامانه قابل بازیابی نیست
+                catch (Exception exs)//تعداد رکوردهای سامانه قابل بازیابی نیست
                 {
+                    // Without the server's rows the counts are partial, so the later passes are
+                    // skipped.
+                    txtLog.Text += exs.Message + "\r\n"; Application.DoEvents();
+                    return;
                 }
             }
             finally
@@ -329,7 +334,6 @@ namespace sabt
                             // The server query is repeated and each row is rechecked against the
                             // local table, so only rows still missing are inserted. Rows added
                             // earlier in this loop are not inserted again.
-                            string persianDate = dr["Main_PersianDate"].ToString().Substring(0, 8);
                             QStr        = "SELECT * FROM tblTransaction WHERE iTrTotalPrice=?" +
                                      "   AND LEFT(sTrDate,8)=?" +
                                      "   AND sTrPAN=?" +
@@ -337,6 +341,7 @@ namespace sabt
                             OleDbConnection obCn    = new OleDbConnection(DAL.baseDAL.AccessConnectionString);
                             try
                             {
+                                string persianDate = dr["Main_PersianDate"].ToString().Substring(0, 8);
                                 OleDbCommand ocmd    = new OleDbCommand(QStr, obCn);
                                 ocmd.Parameters.AddWithValue("@iTrTotalPrice", dr["TRAMNT"]);
                                 ocmd.Parameters.AddWithValue("@sTrDate", persianDate);
@@ -347,6 +352,8 @@ namespace sabt
                                 OleDbDataReader odr   = ocmd.ExecuteReader();
                                 if (!odr.HasRows)
                                 {
+                                    // The connection is freed for the lookups and the insert below.
+                                    odr.Close();
                                     string SalerCode= dr["Main_SalerSocialID"].ToString();
                                     string BuyerCode= dr["Main_BuyerSocialID"].ToString();
                                     // The social IDs are cut to at most 10 characters before they
@@ -359,8 +366,8 @@ namespace sabt
                                     // For type "1" the name is built as "category - type". The
                                     // category is the tblDocType row whose number ends in 0 and
                                     // shares the first two digits of the document type. If either
-                                    // lookup finds no row, reading the column throws, and the
-                                    // insert for that server row is skipped.
+                                    // lookup finds no row, reading the column throws, and that
+                                    // server row is skipped with its error in the log.
                                     if (dr["Main_TrType"].ToString().Equals("1"))//سند صادره
                                     {
                                         QStr = "SELECT sDocTypeName FROM tblDocType WHERE iDocTypeNo MOD 10=0 AND LEFT(iDocTypeNo,2)=?";
@@ -484,6 +491,10 @@ namespace sabt
                                     }                                    
                                 }
                             }
+                            catch (Exception exr)
+                            {
+                                txtLog.Text += exr.Message + "\r\n"; Application.DoEvents();
+                            }
                             finally
                             {
                                 if (obCn != null)
@@ -493,8 +504,9 @@ namespace sabt
                         txtLog.Text += "تعداد رکوردهای اضافه شده به فایل دفترخانه " + insCount + "\r\n";
                         Application.DoEvents();
                     }
-                    catch (Exception)//تعداد رکوردهای سامانه قابل بازیابی نیست
+                    catch (Exception exs)//تعداد رکوردهای سامانه قابل بازیابی نیست
                     {
+                        txtLog.Text += exs.Message + "\r\n"; Application.DoEvents();
                     }
                 }
                 finally

@@ -15,6 +15,8 @@ namespace sabt
         string connectionStringName = string.Empty;
         
         string connectionString = string.Empty;
+        // The Persian year whose file the rows on screen were read from.
+        private int loadedYear;
         public frmTrList()
         {
             InitializeComponent();
@@ -136,6 +138,7 @@ namespace sabt
                         // The grid is bound while the reader is still open; the reader is closed
                         // only after binding.
                         bsMain.DataSource = tmpt;
+                        loadedYear = _selectedYear;
 
                         tmpt.Close();
                     }
@@ -193,7 +196,7 @@ namespace sabt
         /// </summary>
         private void btnFish_Click(object sender, EventArgs e)
         {
-            frmReport tmp_frm = new frmReport(FarsiLibrary.Utils.PersianDateConverter.ToPersianDate(this.dpFromDate.SelectedDateTime).Year);
+            frmReport tmp_frm = new frmReport(loadedYear);
             // Cell indexes follow the column order in the designer; reordering the grid columns
             // changes which field each index reads.
             if (Convert.ToInt64(dgvMain.SelectedRows[0].Cells[1].Value) == 1)
@@ -296,7 +299,7 @@ namespace sabt
         /// </summary>
         private void btnList_Click(object sender, EventArgs e)
         {
-            frmReport tempFrm = new frmReport(DateTimeHelper.ToShamsiYear4Digit(this.dpFromDate.SelectedDateTime)); 
+            frmReport tempFrm = new frmReport(loadedYear); 
             tempFrm.kind = 4;
             tempFrm.param1 = QStr;
             tempFrm.param2 = dpFromDate.Text;
@@ -363,21 +366,30 @@ namespace sabt
                 return;
             // OleDb binds parameters by position, not by name, so the order of AddWithValue calls
             // must match the order of the question marks.
-            QStr = "UPDATE tblTransaction SET  sTrSalerName=?,sTrSalerCode=?,sTrBuyerName=?,sTrBuyerCode=?,iTrDocNo=? WHERE iTrID=?";
-            // The update uses the year file for the start date, the same file loadData read the
-            // row from.
-            using (var cnn = new OleDbConnection(DAL.baseDAL.GetAccessConnectionString(DateTimeHelper.ToShamsiYear4Digit(dpFromDate.SelectedDateTime))))
+            // The update text is kept apart from QStr, which holds the list query for the statement.
+            string QSt = "UPDATE tblTransaction SET  sTrSalerName=?,sTrSalerCode=?,sTrBuyerName=?,sTrBuyerCode=?,iTrDocNo=? WHERE iTrID=?";
+            // The update uses the year file that loadData read the rows on screen from, even when
+            // the start date has been changed since.
+            using (var cnn = new OleDbConnection(DAL.baseDAL.GetAccessConnectionString(loadedYear)))
             {
-
-                OleDbCommand sqlCmdLoad = new OleDbCommand(QStr, cnn);
-                sqlCmdLoad.Parameters.AddWithValue("@SalerName", txtSalerName.Text);
-                sqlCmdLoad.Parameters.AddWithValue("@SalerCode", txtSalerCode.Text);
-                sqlCmdLoad.Parameters.AddWithValue("@BuyerName", txtBuyerName.Text);
-                sqlCmdLoad.Parameters.AddWithValue("@BuyerCode", txtBuyerCode.Text);
-                sqlCmdLoad.Parameters.AddWithValue("@DocNo", txtDocNo.Text);
-                sqlCmdLoad.Parameters.AddWithValue("@TrID", dgvMain.SelectedRows[0].Cells[0].Value.ToString());
-                cnn.Open();
-                sqlCmdLoad.ExecuteNonQuery();
+                try
+                {
+                    OleDbCommand sqlCmdLoad = new OleDbCommand(QSt, cnn);
+                    sqlCmdLoad.Parameters.AddWithValue("@SalerName", txtSalerName.Text);
+                    sqlCmdLoad.Parameters.AddWithValue("@SalerCode", txtSalerCode.Text);
+                    sqlCmdLoad.Parameters.AddWithValue("@BuyerName", txtBuyerName.Text);
+                    sqlCmdLoad.Parameters.AddWithValue("@BuyerCode", txtBuyerCode.Text);
+                    sqlCmdLoad.Parameters.AddWithValue("@DocNo", txtDocNo.Text);
+                    sqlCmdLoad.Parameters.AddWithValue("@TrID", dgvMain.SelectedRows[0].Cells[0].Value.ToString());
+                    cnn.Open();
+                    sqlCmdLoad.ExecuteNonQuery();
+                }
+                catch (Exception ex)
+                {
+                    // A failed update is shown and logged; the edit panel stays open.
+                    ExceptionHelpers.Handle(new SEPException(ex.Message, ex));
+                    return;
+                }
             }
             // The grid is reloaded from the database so the list shows the saved values.
             loadData();

@@ -47,6 +47,25 @@ namespace sabt.Tests
         }
 
         [Fact]
+        public void AFractionalTaxRateIsReadUnderThePersianCulture()
+        {
+            var rate = typeof(GeneralConfigurations).GetField("_AddedValueTaxRate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fa-IR");
+            rate.SetValue(null, "9.5");
+            try
+            {
+                Ui.Field<Control>(form, "txtCommision").Text = "1,000,000";
+                Assert.Equal("95,000", Ui.Field<Control>(form, "txtAddedValueTax").Text);
+            }
+            finally
+            {
+                rate.SetValue(null, null);
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void ADeclineSavesNothingAndOpensNoReceipt()
         {
             Fill(3, "");
@@ -78,6 +97,10 @@ namespace sabt.Tests
         {
             Fill(1, "");
             Assert.True(Ui.Field<Control>(form, "txtFromDoc").Enabled);
+            // Back on the tab with 207 still chosen, the range stays open.
+            Ui.Field<TabControl>(form, "tcnt").SelectedIndex = 0;
+            Ui.Field<TabControl>(form, "tcnt").SelectedIndex = 1;
+            Assert.True(Ui.Field<Control>(form, "txtToDoc").Enabled);
             Ui.Field<ComboBox>(form, "cmbServiceType").SelectedIndex = 0;
             Assert.False(Ui.Field<Control>(form, "txtFromDoc").Enabled);
             Assert.False(Ui.Field<Control>(form, "txtToDoc").Enabled);

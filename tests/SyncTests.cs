@@ -23,8 +23,10 @@ namespace sabt.Tests
             Local("20240117090000", "603799******4444", "14", "100000");
             string db = Path.Combine(Application.StartupPath, "central-test.db");
             File.Delete(db);
-            // The same two, one only on the server (a documentary row of type 301) and one of another office.
+            // A short date and a type with no name (each logged, the rest go on), the same two, one only on the server (a documentary row of type 301) and one of another office.
             Office.Run("SqlServer.exe", "--sql " + db + " \"INSERT INTO khazaneh.tblMain (Main_StateID, Main_ZoneID, Main_OfficeID, Main_PersianDate, TRAMNT, TRPAN, PTRTRCNO, Main_RegPay, Main_Tax, Main_Commission, Main_OtherIncomes, Main_TrType, Main_DocType, Main_DocNo, Main_RefNo) VALUES "
+                + "(12, 345, 6789, 2024011, 500000, '603799******6666', 16, 100000, 0, 400000, 0, 2, 201, '', '5'), "
+                + "(12, 345, 6789, 20240118100000, 500000, '603799******7777', 17, 100000, 0, 400000, 0, 1, 999, '79', '6'), "
                 + "(12, 345, 6789, 20240115113000, 500000, '603799******1111', 11, 100000, 0, 400000, 0, 2, 201, '', '1'), "
                 + "(12, 345, 6789, 20240116090000, 500000, '603799******2222', 12, 90000, 0, 400000, 0, 2, 201, '', '2'), "
                 + "(12, 345, 6789, 20240118090000, 500000, '603799******3333', 13, 100000, 0, 400000, 0, 1, 301, '77', '3'), "
@@ -48,9 +50,9 @@ namespace sabt.Tests
                 }
                 Ui.Click(form, "btnDo");
                 string log = Ui.Field<TextBox>(form, "txtLog").Text;
-                Assert.Contains("تعداد رکوردهای موجود در سامانه : 3\r\n", log);
+                Assert.Contains("تعداد رکوردهای موجود در سامانه : 5\r\n", log);
                 Assert.Contains("تعداد رکوردهای موجود در فایل  دفترخانه : 3\r\n", log);
-                Assert.Contains("تعداد رکوردهایی که در سامانه موجود ولی در فایل دفترخانه نیست : 1\r\n", log);
+                Assert.Contains("تعداد رکوردهایی که در سامانه موجود ولی در فایل دفترخانه نیست : 2\r\n", log);
                 Assert.Contains("تعداد رکوردهای دارای مغایرت : 1\r\n", log);
                 Assert.Contains("تعداد رکوردهایی که درفایل دفترخانه موجود ولی در سامانه نیست : 1\r\n", log);
                 Assert.EndsWith("تعداد رکوردهای اضافه شده به فایل دفترخانه 1\r\n", log);

@@ -141,6 +141,27 @@ namespace sabt.Tests
             Assert.Equal(string.Join("|", typed), Office.Sql("SELECT sTrSalerName || '|' || sTrSalerCode || '|' || sTrBuyerName || '|' || sTrBuyerCode || '|' || CAST(iTrDocNo AS INTEGER) FROM tblTransaction WHERE sTrRefNo = 'D2'"));
             Assert.Equal("seller D1", Office.Sql("SELECT sTrSalerName FROM tblTransaction WHERE sTrRefNo = 'D1'"));
             Assert.Contains(Ui.Field<DataGridView>(form, "dgvMain").Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[6].Value == "new seller");
+
+            // The start date moved to last year without reloading: the row on screen is still saved in its own file.
+            Office.NewYearFile(Office.Year - 1);
+            Office.Sql("INSERT INTO tblTransaction (sTrSalerName, sTrRefNo, sTrDate, iTrType) VALUES ('old seller', 'old', '" + LastOfPreviousYear.ToString("yyyyMMdd") + "120000', 1)", Office.Year - 1);
+            Select(form, "D1");
+            Ui.Click(form, "btnEdit");
+            Ui.Field<TextBox>(form, "txtSalerName").Text = "new seller";
+            Ui.Field<FarsiLibrary.Win.Controls.FADatePicker>(form, "dpFromDate").SelectedDateTime = LastOfPreviousYear;
+            using (new Dialogs(DialogResult.Yes))
+                Ui.Click(form, "btnSave");
+            Assert.Equal("new seller", Office.Sql("SELECT sTrSalerName FROM tblTransaction WHERE sTrRefNo = 'D1'"));
+            Assert.Equal("old seller", Office.Sql("SELECT sTrSalerName FROM tblTransaction", Office.Year - 1));
+            // With the year's file gone the failure is shown and the edit stays open.
+            File.Delete(Office.FilePath(Office.Year));
+            Ui.Click(form, "btnEdit");
+            using (var dialogs = new Dialogs(DialogResult.Yes))
+            {
+                Ui.Click(form, "btnSave");
+                Assert.Contains("Could not find file", dialogs.Texts.Last());
+            }
+            Assert.True(Ui.Field<Panel>(form, "panel2").Visible);
         }
     }
 }

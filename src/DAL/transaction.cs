@@ -224,9 +224,10 @@ namespace sabt.DAL
                 }
                 catch (Exception ex)
                 {
-                    // Errors are written to the console only, so a failed read looks like a short
-                    // or empty list.
+                    // Errors are written to the console and passed on, so a failed read is not
+                    // taken for a short or empty list.
                     Console.WriteLine("An exception is occured : " + ex.Message);
+                    throw;
                 }
                 finally
                 {
