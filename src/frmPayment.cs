@@ -289,13 +289,12 @@ namespace sabt
                 // The terminal's DateTime is read as yyyyMMdd from its first 8 characters and
                 // turned into a Persian date. Only its first 10 characters are kept. If parsing
                 // fails, persianDate is left empty rather than keeping an earlier payment's date.
-                persianDate = "";
                 persianDate = Convert.ToDateTime(
                     DateTime.Substring(0, 4) + "-" +
                     DateTime.Substring(4, 2) + "-" +
                     DateTime.Substring(6, 2)).ToPersianDate().ToString().Substring(0, 10);
             }
-            catch { }
+            catch { persianDate = ""; }
 
             #region Log file
 
