@@ -111,7 +111,7 @@ namespace sabt
             this.lblRefNo = new System.Windows.Forms.Label();
             this.btnSend = new DevExpress.XtraEditors.SimpleButton();
             this.btnNew = new DevExpress.XtraEditors.SimpleButton();
-            this.button1 = new DevExpress.XtraEditors.SimpleButton();
+            this.btnCalc = new DevExpress.XtraEditors.SimpleButton();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.tcnt.SuspendLayout();
@@ -630,8 +630,8 @@ namespace sabt
             this.txtSrvOtherIncomes.Size = new System.Drawing.Size(170, 22);
             this.txtSrvOtherIncomes.TabIndex = 5;
             this.txtSrvOtherIncomes.Text = "0";
-            this.txtSrvOtherIncomes.EditValueChanged += new System.EventHandler(this.txtSrvRegPay_EditValueChanged);
-            this.txtSrvOtherIncomes.Enter += new System.EventHandler(this.txtSrvRegPay_Enter);
+            this.txtSrvOtherIncomes.EditValueChanged += new System.EventHandler(this.txtSrvOtherIncomes_EditValueChanged);
+            this.txtSrvOtherIncomes.Enter += new System.EventHandler(this.txtSrvOtherIncomes_Enter);
             // 
             // label20
             // 
@@ -924,8 +924,8 @@ namespace sabt
             this.txtInquiryyTotalPrice.Size = new System.Drawing.Size(170, 22);
             this.txtInquiryyTotalPrice.TabIndex = 11;
             this.txtInquiryyTotalPrice.Text = "0";
-            this.txtInquiryyTotalPrice.EditValueChanged += new System.EventHandler(this.txtInquiryy_EditValueChanged);
-            this.txtInquiryyTotalPrice.Enter += new System.EventHandler(this.txtInquiryy_Enter);
+            this.txtInquiryyTotalPrice.EditValueChanged += new System.EventHandler(this.txtInquiryyTotalPrice_EditValueChanged);
+            this.txtInquiryyTotalPrice.Enter += new System.EventHandler(this.txtInquiryyTotalPrice_Enter);
             // 
             // label36
             // 
@@ -1181,15 +1181,15 @@ namespace sabt
             this.btnNew.Text = "جدید";
             this.btnNew.Click += new System.EventHandler(this.btnNew_Click);
             // 
-            // button1
+            // btnCalc
             // 
-            this.button1.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Office2003;
-            this.button1.Location = new System.Drawing.Point(12, 356);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(90, 28);
-            this.button1.TabIndex = 4;
-            this.button1.Text = "ماشین حساب";
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnCalc.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Office2003;
+            this.btnCalc.Location = new System.Drawing.Point(12, 356);
+            this.btnCalc.Name = "btnCalc";
+            this.btnCalc.Size = new System.Drawing.Size(90, 28);
+            this.btnCalc.TabIndex = 4;
+            this.btnCalc.Text = "ماشین حساب";
+            this.btnCalc.Click += new System.EventHandler(this.btnCalc_Click);
             // 
             // errorProvider1
             // 
@@ -1208,7 +1208,7 @@ namespace sabt
             this.Controls.Add(this.lblRefNo);
             this.Controls.Add(this.btnSend);
             this.Controls.Add(this.btnNew);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.btnCalc);
             this.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.KeyPreview = true;
@@ -1340,7 +1340,7 @@ namespace sabt
         private System.Windows.Forms.Label lblRefNo;
         private DevExpress.XtraEditors.SimpleButton btnSend;
         private DevExpress.XtraEditors.SimpleButton btnNew;
-        private DevExpress.XtraEditors.SimpleButton button1;
+        private DevExpress.XtraEditors.SimpleButton btnCalc;
         private System.Windows.Forms.ErrorProvider errorProvider1;
         private System.Windows.Forms.Timer timer1;
     }

@@ -78,7 +78,7 @@ namespace sabt
             txtRemainingTotal.Text = "0";
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btnCalc_Click(object sender, EventArgs e)
         {
             Process calc = new Process();
             calc.StartInfo.FileName = "calc.exe";
@@ -361,7 +361,7 @@ namespace sabt
             }
         }
 
-        private void txtSrvRegPay_EditValueChanged(object sender, EventArgs e)
+        private void txtSrvOtherIncomes_EditValueChanged(object sender, EventArgs e)
         {
             calSumService1();
         }
@@ -386,7 +386,7 @@ namespace sabt
             calSumService2();
         }
 
-        private void txtSrvRegPay_Enter(object sender, EventArgs e)
+        private void txtSrvOtherIncomes_Enter(object sender, EventArgs e)
         {
             txtSrvOtherIncomes.SelectAll();
         }
@@ -439,7 +439,7 @@ namespace sabt
             txtInquiry.SelectAll();
         }
 
-        private void txtInquiryy_EditValueChanged(object sender, EventArgs e)
+        private void txtInquiryyTotalPrice_EditValueChanged(object sender, EventArgs e)
         {
             CalculateTotalPrice();
         }
@@ -459,7 +459,7 @@ namespace sabt
             txtInquiryCount.SelectAll();
         }
 
-        private void txtInquiryy_Enter(object sender, EventArgs e)
+        private void txtInquiryyTotalPrice_Enter(object sender, EventArgs e)
         {
             txtInquiryyTotalPrice.SelectAll();
         }

@@ -640,7 +640,7 @@ namespace sabt
             this.btnCancel.Size = new System.Drawing.Size(99, 25);
             this.btnCancel.TabIndex = 17;
             this.btnCancel.Text = "انصراف";
-            this.btnCancel.Click += new System.EventHandler(this.simpleButton2_Click);
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnSave
             // 

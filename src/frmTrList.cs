@@ -336,7 +336,7 @@ namespace sabt
             tempFrm.Show();
         }
 
-        private void simpleButton2_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             panel2.Visible = false;
             panel1.Enabled = true;
