@@ -103,7 +103,7 @@ namespace sabt
                            "<ElectronicIssuanceFee>" + txtIssue.Text.DelComma() + "</ElectronicIssuanceFee>" +
                            "<TotalFee>" + txtTotal.Text.DelComma() + "</TotalFee>" +
                            "<ReferenceNumber>" + TempRefNo + "</ReferenceNumber>" +
-                           "<PrgVer>" + Application.ProductVersion.ToString() + "</PrgVer>";
+                           "<PrgVer>" + Application.ProductVersion + "</PrgVer>";
                     doSend(xml_, Amount(txtTotal));
                 }
             }

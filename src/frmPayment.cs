@@ -71,11 +71,11 @@ namespace sabt
                         // < and & stay inside their element. Amounts only have their thousands
                         // separators removed. TempRefNo and the program version go in with every
                         // message type.
-                        xml_ = "<TransactionType>Service</TransactionType><ServiceNumber>" + SecurityElement.Escape(txtSrvCount.Text) + "</ServiceNumber><ServiceTypeCode>" + ServiceTypeCode + "</ServiceTypeCode><ServiceTypeName>" + SecurityElement.Escape(ServiceTypeName) + "</ServiceTypeName><StartSignWitness>" + SecurityElement.Escape(txtFromDoc.Text) + "</StartSignWitness><EndSignWitness>" + SecurityElement.Escape(txtToDoc.Text) + "</EndSignWitness><ServiceFee>" + txtSrvTotal.Text.DelComma() + "</ServiceFee><TotalFee>" + txtSrvvTotal.Text.DelComma() + "</TotalFee><NotaryFees>" + txtSrvvCommission.Text.DelComma() + "</NotaryFees><OtherRegistrationFee>" + txtSrvvOtherIncomes.Text.DelComma() + "</OtherRegistrationFee><ReferenceNumber>" + TempRefNo + "</ReferenceNumber><PrgVer>" + Application.ProductVersion.ToString() + "</PrgVer>";
+                        xml_ = "<TransactionType>Service</TransactionType><ServiceNumber>" + SecurityElement.Escape(txtSrvCount.Text) + "</ServiceNumber><ServiceTypeCode>" + ServiceTypeCode + "</ServiceTypeCode><ServiceTypeName>" + SecurityElement.Escape(ServiceTypeName) + "</ServiceTypeName><StartSignWitness>" + SecurityElement.Escape(txtFromDoc.Text) + "</StartSignWitness><EndSignWitness>" + SecurityElement.Escape(txtToDoc.Text) + "</EndSignWitness><ServiceFee>" + txtSrvTotal.Text.DelComma() + "</ServiceFee><TotalFee>" + txtSrvvTotal.Text.DelComma() + "</TotalFee><NotaryFees>" + txtSrvvCommission.Text.DelComma() + "</NotaryFees><OtherRegistrationFee>" + txtSrvvOtherIncomes.Text.DelComma() + "</OtherRegistrationFee><ReferenceNumber>" + TempRefNo + "</ReferenceNumber><PrgVer>" + Application.ProductVersion + "</PrgVer>";
                     }
                     else
                     {
-                        xml_ = "<TransactionType>Service</TransactionType><ServiceNumber>" + SecurityElement.Escape(txtSrvCount.Text) + "</ServiceNumber><ServiceTypeCode>" + ServiceTypeCode + "</ServiceTypeCode><ServiceTypeName>" + SecurityElement.Escape(ServiceTypeName) + "</ServiceTypeName><ServiceFee>" + txtSrvTotal.Text.DelComma() + "</ServiceFee><TotalFee>" + txtSrvvTotal.Text.DelComma() + "</TotalFee><NotaryFees>" + txtSrvvCommission.Text.DelComma() + "</NotaryFees><OtherRegistrationFee>" + txtSrvvOtherIncomes.Text.DelComma() + "</OtherRegistrationFee><ReferenceNumber>" + TempRefNo + "</ReferenceNumber><PrgVer>" + Application.ProductVersion.ToString() + "</PrgVer>";
+                        xml_ = "<TransactionType>Service</TransactionType><ServiceNumber>" + SecurityElement.Escape(txtSrvCount.Text) + "</ServiceNumber><ServiceTypeCode>" + ServiceTypeCode + "</ServiceTypeCode><ServiceTypeName>" + SecurityElement.Escape(ServiceTypeName) + "</ServiceTypeName><ServiceFee>" + txtSrvTotal.Text.DelComma() + "</ServiceFee><TotalFee>" + txtSrvvTotal.Text.DelComma() + "</TotalFee><NotaryFees>" + txtSrvvCommission.Text.DelComma() + "</NotaryFees><OtherRegistrationFee>" + txtSrvvOtherIncomes.Text.DelComma() + "</OtherRegistrationFee><ReferenceNumber>" + TempRefNo + "</ReferenceNumber><PrgVer>" + Application.ProductVersion + "</PrgVer>";
                     }
                     // The amount confirmed to the user and sent to the terminal is the grand total
                     // field, not the service fee.
@@ -137,7 +137,7 @@ namespace sabt
 
                     // The inquiry code and name come from globals, not from a combo box, so every
                     // inquiry is sent under the same service code.
-                    xml_ = "<TransactionType>Inquiry</TransactionType><VendorName>" + SecurityElement.Escape(txtSalerNameInquiry.Text) + "</VendorName><VendorInternationalCode>" + SecurityElement.Escape(txtSalerCodeInquiry.Text) + "</VendorInternationalCode><ServiceNumber>" + SecurityElement.Escape(txtInquiryCount.Text) + "</ServiceNumber><ServiceTypeCode>" + globals.InquiryCode + "</ServiceTypeCode><ServiceTypeName>" + globals.InquiryName + "</ServiceTypeName><ServiceFee>" + txtInquiryTotal.Text.DelComma() + "</ServiceFee><TotalFee>" + txtTotalPrice.Text.DelComma() + "</TotalFee><InquiryFee>" + txtInquiryyTotalPrice.Text.DelComma() + "</InquiryFee><NotaryFees>" + txtInquiryyCommission.Text.DelComma() + "</NotaryFees><RegionFee>" + txtEInquiryTotal.Text.DelComma() + "</RegionFee><StateID>" + StateID.ToString() + "</StateID><ZoneID>" + ZoneID.ToString() + "</ZoneID><InquiryDocNo>" + SecurityElement.Escape(txtInquiryDocNo.Text) + "</InquiryDocNo><ReferenceNumber>" + TempRefNo + "</ReferenceNumber><PrgVer>" + Application.ProductVersion.ToString() + "</PrgVer>";
+                    xml_ = "<TransactionType>Inquiry</TransactionType><VendorName>" + SecurityElement.Escape(txtSalerNameInquiry.Text) + "</VendorName><VendorInternationalCode>" + SecurityElement.Escape(txtSalerCodeInquiry.Text) + "</VendorInternationalCode><ServiceNumber>" + SecurityElement.Escape(txtInquiryCount.Text) + "</ServiceNumber><ServiceTypeCode>" + globals.InquiryCode + "</ServiceTypeCode><ServiceTypeName>" + globals.InquiryName + "</ServiceTypeName><ServiceFee>" + txtInquiryTotal.Text.DelComma() + "</ServiceFee><TotalFee>" + txtTotalPrice.Text.DelComma() + "</TotalFee><InquiryFee>" + txtInquiryyTotalPrice.Text.DelComma() + "</InquiryFee><NotaryFees>" + txtInquiryyCommission.Text.DelComma() + "</NotaryFees><RegionFee>" + txtEInquiryTotal.Text.DelComma() + "</RegionFee><StateID>" + StateID.ToString() + "</StateID><ZoneID>" + ZoneID.ToString() + "</ZoneID><InquiryDocNo>" + SecurityElement.Escape(txtInquiryDocNo.Text) + "</InquiryDocNo><ReferenceNumber>" + TempRefNo + "</ReferenceNumber><PrgVer>" + Application.ProductVersion + "</PrgVer>";
                     // The amount charged is the inquiry grand total, txtTotalPrice.
                     doSend(xml_, Convert.ToInt64(txtTotalPrice.Text.DelComma()));
                 }
@@ -177,7 +177,7 @@ namespace sabt
                                  "<RemainingFee>" + txtRemaining.Text.DelComma() + "</RemainingFee>" +
                                  "<NotaryFees>" + txtRemainingCommission.Text.DelComma() + "</NotaryFees>" +
                                  "<ReferenceNumber>" + TempRefNo + "</ReferenceNumber>" +
-                                 "<PrgVer>" + Application.ProductVersion.ToString() + "</PrgVer>";
+                                 "<PrgVer>" + Application.ProductVersion + "</PrgVer>";
 
                     // The card is charged the total, which includes the notary commission.
                     doSend(xml_, Convert.ToInt64(txtRemainingTotal.Text.DelComma()));
@@ -225,7 +225,7 @@ namespace sabt
                                  "<PagesPriceFee>" + txtOnePage_PagesPrice.Text.DelComma() + "</PagesPriceFee>" +
                                  "<NotaryFees>" + txtOnePage_Commision.Text.DelComma() + "</NotaryFees>" +
                                  "<ReferenceNumber>" + TempRefNo + "</ReferenceNumber>" +
-                                 "<PrgVer>" + Application.ProductVersion.ToString() + "</PrgVer>";
+                                 "<PrgVer>" + Application.ProductVersion + "</PrgVer>";
 
                     doSend(xml_, Convert.ToInt64(txtOnePage_TotalPrice.Text.DelComma()));
                 }
@@ -266,23 +266,22 @@ namespace sabt
         /// </summary>
         private void parseRecievedXML(string xml)
         {
-            string ipClientXMLMSG = xml;
             // The declined reply is matched as an exact string, including the trailing carriage
             // return. Any other form of a refusal goes on to the tag extraction.
-            if (ipClientXMLMSG == "<ConfirmTransaction>NO</ConfirmTransaction>\r")
+            if (xml == "<ConfirmTransaction>NO</ConfirmTransaction>\r")
                 return;
             // Each added offset is the length of its opening tag. "<TerminalId>" is 12 characters,
             // so the value starts 12 characters after the tag's index. Its length runs up to the
             // closing tag. For example, "<TerminalId>ABC</TerminalId>" at index 0 gives start 12
-            // and length 27 - 12... more simply, start 12 and length 3, which yields "ABC".
-            TermID = ipClientXMLMSG.Substring(ipClientXMLMSG.IndexOf("<TerminalId>") + 12, ipClientXMLMSG.IndexOf("</TerminalId>") - (ipClientXMLMSG.IndexOf("<TerminalId>") + 12));
-            SerialNumber = ipClientXMLMSG.Substring(ipClientXMLMSG.IndexOf("<SerialNumber>") + 14, ipClientXMLMSG.IndexOf("</SerialNumber>") - (ipClientXMLMSG.IndexOf("<SerialNumber>") + 14));
-            BatchNumber = ipClientXMLMSG.Substring(ipClientXMLMSG.IndexOf("<BatchNumber>") + 13, ipClientXMLMSG.IndexOf("</BatchNumber>") - (ipClientXMLMSG.IndexOf("<BatchNumber>") + 13));
-            CustomerPan = ipClientXMLMSG.Substring(ipClientXMLMSG.IndexOf("<CustomerPan>") + 13, ipClientXMLMSG.IndexOf("</CustomerPan>") - (ipClientXMLMSG.IndexOf("<CustomerPan>") + 13));
-            DateTime = ipClientXMLMSG.Substring(ipClientXMLMSG.IndexOf("<DateTime>") + 10, ipClientXMLMSG.IndexOf("</DateTime>") - (ipClientXMLMSG.IndexOf("<DateTime>") + 10));
-            ResponseCode = ipClientXMLMSG.Substring(ipClientXMLMSG.IndexOf("<ResponseCode>") + 14, ipClientXMLMSG.IndexOf("</ResponseCode>") - (ipClientXMLMSG.IndexOf("<ResponseCode>") + 14));
-            ReferenceNumber = ipClientXMLMSG.Substring(ipClientXMLMSG.IndexOf("<ReferenceNumber>") + 17, ipClientXMLMSG.IndexOf("</ReferenceNumber>") - (ipClientXMLMSG.IndexOf("<ReferenceNumber>") + 17));
-            ConfirmTransaction = ipClientXMLMSG.Substring(ipClientXMLMSG.IndexOf("<ConfirmTransaction>") + 20, ipClientXMLMSG.IndexOf("</ConfirmTransaction>") - (ipClientXMLMSG.IndexOf("<ConfirmTransaction>") + 20));
+            // and length 3, which yields "ABC".
+            TermID = xml.Substring(xml.IndexOf("<TerminalId>") + 12, xml.IndexOf("</TerminalId>") - (xml.IndexOf("<TerminalId>") + 12));
+            SerialNumber = xml.Substring(xml.IndexOf("<SerialNumber>") + 14, xml.IndexOf("</SerialNumber>") - (xml.IndexOf("<SerialNumber>") + 14));
+            BatchNumber = xml.Substring(xml.IndexOf("<BatchNumber>") + 13, xml.IndexOf("</BatchNumber>") - (xml.IndexOf("<BatchNumber>") + 13));
+            CustomerPan = xml.Substring(xml.IndexOf("<CustomerPan>") + 13, xml.IndexOf("</CustomerPan>") - (xml.IndexOf("<CustomerPan>") + 13));
+            DateTime = xml.Substring(xml.IndexOf("<DateTime>") + 10, xml.IndexOf("</DateTime>") - (xml.IndexOf("<DateTime>") + 10));
+            ResponseCode = xml.Substring(xml.IndexOf("<ResponseCode>") + 14, xml.IndexOf("</ResponseCode>") - (xml.IndexOf("<ResponseCode>") + 14));
+            ReferenceNumber = xml.Substring(xml.IndexOf("<ReferenceNumber>") + 17, xml.IndexOf("</ReferenceNumber>") - (xml.IndexOf("<ReferenceNumber>") + 17));
+            ConfirmTransaction = xml.Substring(xml.IndexOf("<ConfirmTransaction>") + 20, xml.IndexOf("</ConfirmTransaction>") - (xml.IndexOf("<ConfirmTransaction>") + 20));
 
             try
             {
@@ -338,14 +337,6 @@ namespace sabt
                     CheckForIllegalCrossThreadCalls = false;
 
 
-                    System.Globalization.PersianCalendar pc = new System.Globalization.PersianCalendar();
-
-                    string currDate =
-                            pc.GetYear(System.DateTime.Now).ToString().Substring(2)
-                         +
-                            pc.GetMonth(System.DateTime.Now).ToString().PadLeft(2, '0')
-                        +
-                            pc.GetDayOfMonth(System.DateTime.Now).ToString().PadLeft(2, '0');
                     // The cases follow the tab order of tcnt and must match the mapping in
                     // btnSend_Click. The saved transaction type comes from whichever tab is still
                     // selected when the reply arrives.

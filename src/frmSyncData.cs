@@ -37,7 +37,7 @@ namespace sabt
             char[] chArry = digitTmp.ToCharArray();
             decimal sum = new decimal(0);
             for (int i = 0; i < 18; i++)
-                sum += (decimal)(((int)iDvsr[i]) * int.Parse(chArry[i].ToString()));
+                sum += iDvsr[i] * int.Parse(chArry[i].ToString());
             
             // The check value is the weighted sum modulo 99, padded to two digits. A sum of 205
             // gives 205 % 99 = 7, so "07" is appended. The result is always 18 + 2 = 20 characters
@@ -208,7 +208,7 @@ namespace sabt
                                 }
                                 catch (Exception exl)
                                 {
-                                    txtLog.Text += exl.Message.ToString() + "\r\n";
+                                    txtLog.Text += exl.Message + "\r\n";
                                     Application.DoEvents();
                                 }
                                 finally
@@ -220,7 +220,7 @@ namespace sabt
                         }
                         catch (Exception exe)
                         {
-                            txtLog.Text   += exe.Message.ToString() + "\r\n"; Application.DoEvents();
+                            txtLog.Text   += exe.Message + "\r\n"; Application.DoEvents();
                         }
                         finally
                         {

@@ -40,7 +40,7 @@ namespace sabt
             // The year check is on the Persian calendar, so the range must not cross the Persian
             // new year even when both dates share a Gregorian year. Each year's data lives in its
             // own file, chosen by _selectedYear.
-            if (int.Parse(FarsiLibrary.Utils.PersianDateConverter.ToPersianDate(this.dpToDate.SelectedDateTime).Year.ToString()) != int.Parse(FarsiLibrary.Utils.PersianDateConverter.ToPersianDate(this.dpFromDate.SelectedDateTime).Year.ToString()))
+            if (FarsiLibrary.Utils.PersianDateConverter.ToPersianDate(this.dpToDate.SelectedDateTime).Year != FarsiLibrary.Utils.PersianDateConverter.ToPersianDate(this.dpFromDate.SelectedDateTime).Year)
             {
                 errorMessage.Append("بازه انتخابی تاریخ باید درون یک سال باشد \n");
             }
@@ -55,19 +55,19 @@ namespace sabt
             else
             {
 
-                string temp_temp = FarsiLibrary.Utils.PersianDateConverter.ToGregorianDate(this.dpFromDate.SelectedDateTime);
-                temp_temp = temp_temp.Replace("/", "");
+                string fromDate = FarsiLibrary.Utils.PersianDateConverter.ToGregorianDate(this.dpFromDate.SelectedDateTime);
+                fromDate = fromDate.Replace("/", "");
                 // ToGregorianDate yields MM/DD/YYYY; with slashes removed the year is at offset 4
                 // and the month and day at 0 and 2, so "03/21/2024" becomes "20240321". A date
                 // string in any other layout would build a wrong range without raising an error.
-                temp_temp = temp_temp.Substring(4, 4) + temp_temp.Substring(0, 2) + temp_temp.Substring(2, 2);
-                string temp_temp2 = FarsiLibrary.Utils.PersianDateConverter.ToGregorianDate(this.dpToDate.SelectedDateTime);
-                temp_temp2 = temp_temp2.Replace("/", "");
-                temp_temp2 = temp_temp2.Substring(4, 4) + temp_temp2.Substring(0, 2) + temp_temp2.Substring(2, 2);
+                fromDate = fromDate.Substring(4, 4) + fromDate.Substring(0, 2) + fromDate.Substring(2, 2);
+                string toDate = FarsiLibrary.Utils.PersianDateConverter.ToGregorianDate(this.dpToDate.SelectedDateTime);
+                toDate = toDate.Replace("/", "");
+                toDate = toDate.Substring(4, 4) + toDate.Substring(0, 2) + toDate.Substring(2, 2);
                 // The range compares the first eight characters of sTrDate as text, which matches
                 // chronological order only because both sides are zero-padded yyyyMMdd. Both
                 // bounds are inclusive.
-                string tempWhereStr = " (LEFT(sTrDate,8) BETWEEN '" + temp_temp + "' AND '" + temp_temp2 + "')";
+                string tempWhereStr = " (LEFT(sTrDate,8) BETWEEN '" + fromDate + "' AND '" + toDate + "')";
                 // The sort buttons are read in order and the last checked one wins. If none is
                 // checked, the single space keeps the query valid with no ORDER BY.
                 string temporderBy = " ";
@@ -117,11 +117,11 @@ namespace sabt
                         OleDbCommand sqlCmdLoad = new OleDbCommand(QStr, cnn);
                         cnn.Open();
 
-                        OleDbDataReader tmpt = sqlCmdLoad.ExecuteReader();
+                        OleDbDataReader reader = sqlCmdLoad.ExecuteReader();
 
                         // The receipt, statement and edit buttons depend on there being a selected
                         // row, so they are enabled only when the query returned rows.
-                        if (tmpt.HasRows)
+                        if (reader.HasRows)
                         {
                             btnFish.Enabled = true;
                             btnList.Enabled = true;
@@ -137,10 +137,10 @@ namespace sabt
 
                         // The grid is bound while the reader is still open; the reader is closed
                         // only after binding.
-                        bsMain.DataSource = tmpt;
+                        bsMain.DataSource = reader;
                         loadedYear = _selectedYear;
 
-                        tmpt.Close();
+                        reader.Close();
                     }
                     catch (OleDbException ex)
                     {
