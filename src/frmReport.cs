@@ -10,6 +10,7 @@ using System.Reflection;
 using Microsoft.Reporting.WinForms;
 
 using FarsiLibrary.Utils;
+using sabt.Domain;
 using sabt.Helpers;
 
 namespace sabt
@@ -159,7 +160,7 @@ namespace sabt
         {
             switch (kind)
             {
-                case 1:
+                case (short)Enums.enumTransactionReportKind.NotIncludeCommision:
 
                     QStr = "SELECT * FROM tblTransaction WHERE iTrID=?";
                     // Every case opens its own connection to the selected year's database and
@@ -182,7 +183,7 @@ namespace sabt
                         reportViewer1.RefreshReport();
                     }
                     break;
-                case 2:
+                case (short)Enums.enumTransactionReportKind.IncludeCommision:
 
                     QStr = "SELECT * FROM tblTransaction WHERE iTrID=?";
                     using (OleDbConnection cn = new OleDbConnection(ConnectionString))
@@ -323,7 +324,7 @@ namespace sabt
                         reportViewer1.RefreshReport();
                     }
                     break;
-                case 8:
+                case (short)Enums.enumTransactionReportKind.ServiceTrans:
                     QStr = "SELECT * FROM tblTransaction WHERE iTrID=?";
                     using (OleDbConnection cn = new OleDbConnection(ConnectionString))
                     {
@@ -336,7 +337,7 @@ namespace sabt
                         reportViewer1.RefreshReport();
                     }
                     break;
-                case 9:
+                case (short)Enums.enumTransactionReportKind.InquiryTrans:
                     // The left outer joins keep the transaction even when it has no matching state
                     // or zone; StateName and ZoneName then come back as null.
                     QStr = "SELECT tblTransaction.*, tblState.StateName, tblZone.ZoneName FROM ((tblTransaction LEFT OUTER JOIN tblState ON tblTransaction.iTrState = tblState.StateID) LEFT OUTER JOIN tblZone ON tblTransaction.iTrZone = tblZone.ZoneID) WHERE iTrID=?";
@@ -351,7 +352,7 @@ namespace sabt
                         reportViewer1.RefreshReport();
                     }
                     break;
-                case 10:
+                case (short)Enums.enumTransactionReportKind.RemainingTrans:
                     QStr = "SELECT * FROM tblTransaction WHERE iTrID=?";
                     using (OleDbConnection cn = new OleDbConnection(ConnectionString))
                     {
@@ -364,7 +365,7 @@ namespace sabt
                         reportViewer1.RefreshReport();
                     }
                     break;
-                case 11:
+                case (short)Enums.enumTransactionReportKind.OnePageTrans:
 
                     QStr = "SELECT * FROM tblTransaction WHERE iTrID=?";
                     using (OleDbConnection cn = new OleDbConnection(ConnectionString))
@@ -388,7 +389,8 @@ namespace sabt
 
         private void reportViewer1_PrintingBegin(object sender, ReportPrintEventArgs e)
         {
-            if (kind == 1 || kind == 2 || kind == 8 || kind == 9 || kind == 10 || kind == 11)
+            if (kind == (short)Enums.enumTransactionReportKind.NotIncludeCommision || kind == (short)Enums.enumTransactionReportKind.IncludeCommision || kind == (short)Enums.enumTransactionReportKind.ServiceTrans
+                || kind == (short)Enums.enumTransactionReportKind.InquiryTrans || kind == (short)Enums.enumTransactionReportKind.RemainingTrans || kind == (short)Enums.enumTransactionReportKind.OnePageTrans)
             {
                 QStr = "UPDATE tblTransaction SET iTrPrinted=iTrPrinted+1 WHERE iTrID=?";
                 // The count is written to the file of the year the form was opened for, where the

@@ -4,6 +4,7 @@ using System.Text;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using System.Data.OleDb;
+using sabt.Domain;
 
 
 namespace sabt
@@ -199,28 +200,28 @@ namespace sabt
             frmReport tmp_frm = new frmReport(loadedYear);
             // Cell indexes follow the column order in the designer; reordering the grid columns
             // changes which field each index reads.
-            if (Convert.ToInt64(dgvMain.SelectedRows[0].Cells[1].Value) == 1)
+            if (Convert.ToInt64(dgvMain.SelectedRows[0].Cells[1].Value) == (int)Enums.enumTransactionType.Documental)
             {
                 if (Convert.ToInt64(dgvMain.SelectedRows[0].Cells[14].Value) == 0)
-                    tmp_frm.kind = 1;
+                    tmp_frm.kind = (short)Enums.enumTransactionReportKind.NotIncludeCommision;
                 else
-                    tmp_frm.kind = 2;
+                    tmp_frm.kind = (short)Enums.enumTransactionReportKind.IncludeCommision;
             }
-            else if (Convert.ToInt64(dgvMain.SelectedRows[0].Cells[1].Value) == 2)
+            else if (Convert.ToInt64(dgvMain.SelectedRows[0].Cells[1].Value) == (int)Enums.enumTransactionType.Service)
             {
-                tmp_frm.kind = 8;
+                tmp_frm.kind = (short)Enums.enumTransactionReportKind.ServiceTrans;
             }
-            else if (Convert.ToInt64(dgvMain.SelectedRows[0].Cells[1].Value) == 3)
+            else if (Convert.ToInt64(dgvMain.SelectedRows[0].Cells[1].Value) == (int)Enums.enumTransactionType.Inquiry)
             {
-                tmp_frm.kind = 9;
+                tmp_frm.kind = (short)Enums.enumTransactionReportKind.InquiryTrans;
             }
-            else if (Convert.ToInt64(dgvMain.SelectedRows[0].Cells[1].Value) == 4)
+            else if (Convert.ToInt64(dgvMain.SelectedRows[0].Cells[1].Value) == (int)Enums.enumTransactionType.Remaining)
             {
-                tmp_frm.kind = 10;
+                tmp_frm.kind = (short)Enums.enumTransactionReportKind.RemainingTrans;
             }
-            else if (Convert.ToInt64(dgvMain.SelectedRows[0].Cells[1].Value) == 5)
+            else if (Convert.ToInt64(dgvMain.SelectedRows[0].Cells[1].Value) == (int)Enums.enumTransactionType.OnePage)
             {
-                tmp_frm.kind = 11;
+                tmp_frm.kind = (short)Enums.enumTransactionReportKind.OnePageTrans;
             }
 
             tmp_frm.TrID = dgvMain.SelectedRows[0].Cells[0].Value.ToString();
@@ -347,7 +348,7 @@ namespace sabt
         /// </summary>
         private void btnEdit_Click(object sender, EventArgs e)
         {
-            if (Convert.ToInt16(dgvMain.SelectedRows[0].Cells[1].Value) == 1)
+            if (Convert.ToInt16(dgvMain.SelectedRows[0].Cells[1].Value) == (int)Enums.enumTransactionType.Documental)
             {
                 panel1.Enabled = false;
                 panel2.Visible = true;
