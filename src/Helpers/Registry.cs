@@ -7,7 +7,7 @@ namespace sabt.Helpers
 {
     public static class Registry
     {
-        // #2: Update (ie Create/Modify) a String key value
+        // Update (ie Create/Modify) a String key value
         public static void UpdateRegKey(string keyName, string value)
         {
             try
@@ -30,7 +30,7 @@ namespace sabt.Helpers
 
         //------------------------------------------------------------------------------------------
 
-        // #3: Delete a Registry key
+        // Delete a Registry key
         public static void DeleteRegSubKeyTree(string keyName)
         {
             try
@@ -51,7 +51,7 @@ namespace sabt.Helpers
 
         //------------------------------------------------------------------------------------------
 
-        // #4: Read the stored office code value
+        // Read the stored office code value
         public static string GetKeyValue(string keyName)
         {
             return Microsoft.Win32.Registry.CurrentConfig.OpenSubKey(@params.Registry_SEPConfigSubKeyName).GetValue("EncUCode").ToString();
